@@ -1,0 +1,186 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+public class TaskManager : BaseSingleton<TaskManager>
+{
+    private List<TaskTemplate> dataCache = null;
+    public List<TaskTemplate> DataCache
+    {
+        get
+        {
+            if (dataCache == null) return TaskTemplate.Lis();
+            return dataCache;
+        }
+    }
+
+    public void Init()
+    {
+    }
+
+    /// <summary>
+    /// 获取当前所有展示的任务
+    /// </summary>
+    public List<string> GetCurTasks()
+    {
+        if (BaseSingleton<UserDataManager>.instance.CurTasks != null && BaseSingleton<UserDataManager>.instance.CurTasks.Count > 0)
+        {
+            return BaseSingleton<UserDataManager>.instance.CurTasks;
+        }
+        List<string> keys = new List<string>();
+        foreach (var item in TaskTemplate.Lis())
+        {
+            if (item.parent_task == 0)
+            {
+                if (item.mission_id == 0 || item.mission_id == BaseSingleton<UserDataManager>.instance.CurMissionId)
+                {
+                    keys.Add(item.key);
+                }
+            }
+        }
+
+        BaseSingleton<UserDataManager>.instance.CurTasks = keys;
+        return keys;
+    }
+
+    /// <summary>
+    /// 刷新任务数据
+    /// </summary>
+    public void FlushTasks_changeMap(int curMissionId)
+    {
+        List<string> keys = GetCurTasks();
+        for (int i = keys.Count - 1; i >= 0; i--)
+        {
+            string key = keys[i];
+            TaskTemplate task = TaskTemplate.Tem(key);
+            if (task != null && task.mission_id == (curMissionId - 1))
+            {
+                BaseSingleton<UserDataManager>.instance.CurTasks.Remove(key);
+            }
+        }
+
+        foreach (var item in TaskTemplate.Lis())
+        {
+            if (item.parent_task == 0)
+            {
+                if (item.mission_id == BaseSingleton<UserDataManager>.instance.CurMissionId)
+                {
+                    BaseSingleton<UserDataManager>.instance.CurTasks.Add(item.key);
+                }
+            }
+        }
+    }
+
+    public void TaskGetReward(string taskKey)
+    {
+        BaseSingleton<UserDataManager>.instance.CurTasks.Remove(taskKey);
+        DataCache.ForEach(data =>
+        {
+            if (data.parent_task.ToString() == taskKey)
+            {
+                BaseSingleton<UserDataManager>.instance.CurTasks.Add(data.key);
+            }
+        });
+    }
+
+    public int GetNumByCondition(string condition, int execute_id)
+    {
+        int num = 0;
+        switch (condition)
+        {
+            case "dengji":
+                num = BaseSingleton<UserDataManager>.instance.Level;
+                break;
+            case "jiage":       //门店等级
+                num = BaseSingleton<UserDataManager>.instance.Main_income_lv;
+                break;
+            case "sudu":
+                num = BaseSingleton<UserDataManager>.instance.Main_speed_lv;
+                break;
+            case "shebei":      //主线设备数量等级
+                num = BaseSingleton<UserDataManager>.instance.Main_carrierNum_lv;
+                break;
+            case "renshu":      //专线人数等级
+                num = BaseSingleton<UserDataManager>.instance.Minor_lineCount_lv;
+                break;
+            case "pinlv":
+                num = BaseSingleton<UserDataManager>.instance.Minor_lineupRate_lv;
+                break;
+            case "ewaishouru":  //专线饮品价格等级
+                num = BaseSingleton<UserDataManager>.instance.Minor_beverage_lv;
+                break;
+            case "ewaisudu":    //专线饮品出杯速度等级
+                num = BaseSingleton<UserDataManager>.instance.Minor_speed_lv;
+                break;
+            case "zengjiaewaishouru":
+                num = BaseSingleton<UserDataManager>.instance.Minor_income_lv;
+                break;
+            case "qiandao":
+                num = BaseSingleton<UserDataManager>.instance.Condition_qiandao_num;
+                break;
+            case "lixian":
+                num = (int)BaseSingleton<UserDataManager>.instance.HireManagerLv;
+                break;
+            case "lixianFirst":
+                num = BaseSingleton<UserDataManager>.instance.IsHireManager ? 1 : 0;
+                break;
+            case "shipin":   //观看视频
+                num = BaseSingleton<UserDataManager>.instance.Condition_rewardAd_num;
+                break;
+            case "guanqia":  //关卡变为第几关
+                num = BaseSingleton<UserDataManager>.instance.CurMissionId >= execute_id ? 1 : 0;
+                break;
+            case "kapai":    //任务执行值是卡牌id，检查改卡牌是否解锁
+                num = BaseSingleton<CardManager>.instance.IsGet(execute_id.ToString()) ? 1 : 0;
+                break;
+            default:
+                break;
+        }
+        return num;
+    }
+
+    private static Dictionary<string, int> hh;
+
+    public void CheckRed()
+    {
+        var result = false;
+        if (BaseSingleton<UserDataManager>.instance.CurTasks == null || BaseSingleton<UserDataManager>.instance.CurTasks.Count <= 0)
+        {
+            result = false;
+        }
+        else
+        {
+            BaseSingleton<UserDataManager>.instance.CurTasks.ForEach(id =>
+            {
+                TaskTemplate template = TaskTemplate.Tem(id);
+                if (template != null)
+                {
+                    if (GetNumByCondition(template.execute_condition, template.execute_id) >= template.execute_value)
+                    {
+                        if (template.mission_id == 0)
+                        {
+                            result = true;
+                        }
+
+                        if (!BaseSingleton<UserDataManager>.instance.IsSentedTaskKeys(template.key))
+                        {
+                            MagicTavernHelper.Track("achievement", BaseSingleton<UserDataManager>.instance.CumulativeTime, template.key);
+                        }
+                    }
+                }
+            });
+        }
+        EventMgr.Notify(EEvent.ST_ShowTaskRedPoint, result);
+    }
+
+    public void CheckRed(string condition, int execute_id = -1)
+    {
+        if (condition == "guanqia" || condition == "kapai")
+        {
+            if (execute_id == -1)
+            {
+                Debug.LogError("任务检测有误！");
+                return;
+            }
+        }
+    }
+}

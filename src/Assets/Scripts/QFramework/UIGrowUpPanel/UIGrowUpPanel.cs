@@ -1,0 +1,397 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+using QFramework;
+
+namespace QFramework
+{
+	public partial class UIGrowUpPanel : UIPanel
+	{
+		[SerializeField] private Text lvText1;
+		[SerializeField] private Text lvText2;
+		[SerializeField] private Text lvText3;
+		[SerializeField] private Text lvText4;
+		[SerializeField] private Text lvText5;
+		private bool isGuide;
+		
+		protected override void ProcessMsg(int eventId, QMsg msg)
+		{
+		}
+
+		protected override void OnInit(IUIData uiData)
+		{
+			mData = uiData as UIGrowUpPanelData ?? new UIGrowUpPanelData();
+			if (BaseSingleton<UserDataManager>.instance.IsGuideLinliaoji5)
+			{
+				BaseSingleton<UserDataManager>.instance.IsGuideLinliaoji5 = false;
+				MagicTavernHelper.Track("newGuide",5,1);
+				if (!AbTest.IsDifferentiation())
+				{
+					Timer.DelayCallBack(0.2f,_ =>
+					{
+						EventMgr.Notify(EventName.StartNewGuide,"5.1");
+					});
+				}
+			}
+
+			if (BaseSingleton<UserDataManager>.instance.IsGuideLinliaoji6)
+			{
+				BaseSingleton<UserDataManager>.instance.IsGuideLinliaoji6 = false;
+				MagicTavernHelper.Track("newGuide",7,1);
+				Timer.DelayCallBack(0.2f,_ =>
+				{
+					EventMgr.Notify(EventName.StartNewGuide,"6.1");
+				});
+			}
+		}
+
+		protected override void OnOpen(IUIData uiData)
+		{
+			FlushData();
+		}
+		protected override void RegisterUIEvent()
+		{
+			base.RegisterUIEvent();
+
+			BtnClose.onClick.AddListener(() =>
+			{
+				CloseSelf();
+				
+				if (BaseSingleton<UserDataManager>.instance.LastSignInDate == DateTime.MinValue && AbTest.IsDifferentiation())
+				{
+					Timer.DelayCallBack(0.2f,_ =>
+					{
+						EventMgr.Notify(EventName.StartNewGuide,"5.3");
+					});
+				}
+				
+				if (isGuide)
+				{
+					EventMgr.Notify(EventName.StartNewGuide,"8");
+				}
+			});
+			
+			BtnGrow1_lineupNum.onClick.AddListener(() =>
+			{
+				if (!IsLvMax_LineupNum() 
+				    && BaseSingleton<CoinManager>.instance.IsEnoughToBuy(UseCoinType.minor_lineCount))
+				{
+					BaseSingleton<UserDataManager>.instance.Minor_lineCount_lv++;
+					BaseSingleton<UserDataManager>.instance.IsOpenRailing = true;
+					FlushData();
+				}
+			});
+			
+			BtnGrow2_lineupRate.onClick.AddListener(() =>
+			{
+				if (!IsLvMax_LineupRate() 
+				    && BaseSingleton<CoinManager>.instance.IsEnoughToBuy(UseCoinType.minor_lineRate))
+				{
+					BaseSingleton<UserDataManager>.instance.Minor_lineupRate_lv++;
+					BaseSingleton<UserDataManager>.instance.IsOpenHorn = true;
+					FlushData();
+				}
+			});
+			
+			BtnGrow3_getCoin.onClick.AddListener(() =>
+			{
+				if (!IsLvMax_Beverage()  
+				    && BaseSingleton<CoinManager>.instance.IsEnoughToBuy(UseCoinType.minor_beverage))
+				{
+					BaseSingleton<UserDataManager>.instance.Minor_beverage_lv++;
+					BaseSingleton<UserDataManager>.instance.IsOpenLannes = true;
+
+					FlushData();
+				}
+			});
+			
+			BtnGrow4_customSpeed.onClick.AddListener(() =>
+			{
+				if (!IsLvMax_MinorSpeed()  
+				    && BaseSingleton<CoinManager>.instance.IsEnoughToBuy(UseCoinType.minor_speed))
+				{
+					BaseSingleton<UserDataManager>.instance.Minor_speed_lv++;
+					BaseSingleton<UserDataManager>.instance.IsOpenGift = true;
+
+					FlushData();
+				}
+			});
+			
+			BtnGrow5_customEarn.onClick.AddListener(() =>
+			{
+				if (!IsLvMax_MinorIncome()  
+				    && BaseSingleton<CoinManager>.instance.IsEnoughToBuy(UseCoinType.minor_income))
+				{
+					BaseSingleton<UserDataManager>.instance.Minor_income_lv++;
+					BaseSingleton<UserDataManager>.instance.IsOpenAir = true;
+
+					FlushData();
+				}
+			});
+			
+			EventMgr.Register(EventName.LvUpCoinChanged,OnCoinChanged);
+			EventMgr.Register<string>(EventName.StartNewGuide,OnGuideNext);
+		}
+		
+		void OnCoinChanged()
+		{
+			FlushData();
+		}
+
+		void OnGuideNext(string guideKey)
+		{
+			if (!BaseSingleton<UserDataManager>.instance.IsOpenGuide)
+			{
+				return;
+			}
+
+			if (AbTest.IsDifferentiation())
+			{
+				switch (guideKey)
+				{
+					case "5.1":
+						UIGameGuidePanelData data7 = new UIGameGuidePanelData()
+						{
+							guideKey = 5,
+							isShowNextBtn = false,
+							targetBtn = BtnGrow1_lineupNum.GetComponent<Image>(),
+							frameY = 618f,
+							isShowFrame = false,
+							isSubsequentStep = true,
+						};
+						BtnGrow1_lineupNum.onClick.AddListener(Guide5OnClick);
+						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, data7);
+						break;
+					case "5.2":
+						UIGameGuidePanelData data7_1 = new UIGameGuidePanelData()
+						{
+							guideKey = 5,
+							isShowNextBtn = false,
+							targetBtn = BtnClose.GetComponent<Image>(),
+							frameY = 618f,
+							isShowFrame = false,
+							isSubsequentStep = true,
+						};
+						BtnClose.onClick.AddListener(Guide52OnClick);
+						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, data7_1);
+						break;
+					case "6.1":
+						UIGameGuidePanelData dataB = new UIGameGuidePanelData()
+						{
+							guideKey = 6,
+							isShowNextBtn = false,
+							targetBtn = BtnGrow3_getCoin.GetComponent<Image>(),
+							frameY = 618f,
+							isShowFrame = false,
+							isSubsequentStep = true,
+						};
+						BtnGrow3_getCoin.onClick.AddListener(Guide6OnClickB);
+						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, dataB);
+						break;
+					case "6.2":
+						UIGameGuidePanelData dataC = new UIGameGuidePanelData()
+						{
+							guideKey = 6,
+							isShowNextBtn = false,
+							targetBtn = BtnClose.GetComponent<Image>(),
+							frameY = 618f,
+							isShowFrame = false,
+							isSubsequentStep = true,
+						};
+						BtnClose.onClick.AddListener(Guide62OnClick);
+						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, dataC);
+						break;
+				}
+			}
+			else
+			{
+				switch (guideKey)
+				{
+					case "5.1":
+						UIGameGuidePanelData data3 = new UIGameGuidePanelData()
+						{
+							guideKey = 5,
+							isShowNextBtn = false,
+							targetBtn = BtnGrow1_lineupNum.GetComponent<Image>(),
+							frameY = 618f,
+							isShowFrame = false,
+							isSubsequentStep = true,
+						};
+						BtnGrow1_lineupNum.onClick.AddListener(Guide5OnClick);
+						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, data3);
+						break;
+					case "5.2":
+						UIGameGuidePanelData data3_1 = new UIGameGuidePanelData()
+						{
+							guideKey = 5,
+							isShowNextBtn = false,
+							targetBtn = BtnClose.GetComponent<Image>(),
+							frameY = 618f,
+							isShowFrame = false,
+							isSubsequentStep = true,
+						};
+						BtnClose.onClick.AddListener(Guide52OnClick);
+						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, data3_1);
+						break;
+					case "6.1":
+						UIGameGuidePanelData dataA = new UIGameGuidePanelData()
+						{
+							guideKey = 6,
+							isShowNextBtn = false,
+							targetBtn = BtnGrow3_getCoin.GetComponent<Image>(),
+							frameY = 618f,
+							isShowFrame = false,
+							isSubsequentStep = true,
+						};
+						BtnGrow3_getCoin.onClick.AddListener(Guide6OnClickA);
+						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, dataA);
+						break;
+				}
+			}
+		}
+		
+		void Guide5OnClick()
+		{
+			UIMgr.ClosePanel<UIGameGuidePanel>();
+			BtnGrow1_lineupNum.onClick.RemoveListener(Guide5OnClick);
+		}
+		
+		void Guide52OnClick()
+		{
+			UIMgr.ClosePanel<UIGameGuidePanel>();
+			BtnClose.onClick.RemoveListener(Guide52OnClick);
+		}
+		
+		void Guide62OnClick()
+		{
+			UIMgr.ClosePanel<UIGameGuidePanel>();
+			BtnClose.onClick.RemoveListener(Guide62OnClick);
+		}
+		void Guide6OnClickB()
+		{
+			UIMgr.ClosePanel<UIGameGuidePanel>();
+			BtnGrow3_getCoin.onClick.RemoveListener(Guide6OnClickB);
+			EventMgr.Notify(EventName.StartNewGuide,"6.2");
+		}
+		void Guide6OnClickA()
+		{
+			UIMgr.ClosePanel<UIGameGuidePanel>();
+			BtnGrow3_getCoin.onClick.RemoveListener(Guide6OnClickA);
+			isGuide = true;
+		}
+
+		/// <summary>
+		/// 刷新数据
+		/// </summary>
+		void FlushData()
+		{
+			//当前数值
+			TextGrow1_lineupNum.text = string.Format("{0}",BaseSingleton<UserDataManager>.instance.GetlineCount(false));
+			TextGrow2_lineupRate.text = string.Format("{0}%",BaseSingleton<UserDataManager>.instance.GetlineRate(false)*100);
+			TextGrow3_getCoin.text = string.Format("{0}",BaseSingleton<UserDataManager>.instance.GetBeverageIncome(false));
+			TextGrow4_customSpeed.text = string.Format("{0}%",BaseSingleton<UserDataManager>.instance.GetMinorSpeed(false)*100);
+			TextGrow5_customEarn.text = string.Format("{0}%",BaseSingleton<UserDataManager>.instance.GetBeverageIncomeRise(false)*100);
+            
+			//下次数值
+			TextGrow1_lineupNum.transform.Find("TextGrow1_lineupNumNext").GetComponent<LocalizationText>().text 
+				= IsLvMax_LineupNum() ?  "MAX" : BaseSingleton<UserDataManager>.instance.GetlineCount(true).ToString();
+			TextGrow2_lineupRate.transform.Find("TextGrow1_lineupNumNext").GetComponent<LocalizationText>().text 
+				= IsLvMax_LineupRate() ?  "MAX" : string.Format("{0}%",BaseSingleton<UserDataManager>.instance.GetlineRate(true)*100);
+			TextGrow3_getCoin.transform.Find("TextGrow1_lineupNumNext").GetComponent<LocalizationText>().text 
+				= IsLvMax_Beverage() ?  "MAX" : BaseSingleton<UserDataManager>.instance.GetBeverageIncome(true).ToString();
+			TextGrow4_customSpeed.transform.Find("TextGrow1_lineupNumNext").GetComponent<LocalizationText>().text 
+				= IsLvMax_MinorSpeed() ?  "MAX" : string.Format("{0}%",BaseSingleton<UserDataManager>.instance.GetMinorSpeed(true)*100);
+			TextGrow5_customEarn.transform.Find("TextGrow1_lineupNumNext").GetComponent<LocalizationText>().text 
+				= IsLvMax_MinorIncome() ?  "MAX" : string.Format("{0}%",BaseSingleton<UserDataManager>.instance.GetBeverageIncomeRise(true)*100);
+            
+			//升级需要的金币
+			TextNeedCoin1.text = IsLvMax_LineupNum() ? "MAX" : UnitConversion.StringDisplay(BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_lineCount).GetValue());
+			TextNeedCoin2.text = IsLvMax_LineupRate() ? "MAX" : UnitConversion.StringDisplay(BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_lineRate).GetValue());
+			TextNeedCoin3.text = IsLvMax_Beverage() ? "MAX" : UnitConversion.StringDisplay(BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_beverage).GetValue());
+			TextNeedCoin4.text = IsLvMax_MinorSpeed() ? "MAX" : UnitConversion.StringDisplay(BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_speed).GetValue());
+			TextNeedCoin5.text = IsLvMax_MinorIncome() ? "MAX" : UnitConversion.StringDisplay(BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_income).GetValue());
+
+			TextGrow1_lineupNum.transform.GetChild(0).gameObject.SetActiveOptimize(!IsLvMax_LineupNum());
+			TextGrow1_lineupNum.transform.GetChild(1).gameObject.SetActiveOptimize(!IsLvMax_LineupNum());
+			TextGrow2_lineupRate.transform.GetChild(0).gameObject.SetActiveOptimize(!IsLvMax_LineupRate());
+			TextGrow2_lineupRate.transform.GetChild(1).gameObject.SetActiveOptimize(!IsLvMax_LineupRate());
+			TextGrow3_getCoin.transform.GetChild(0).gameObject.SetActiveOptimize(!IsLvMax_Beverage());
+			TextGrow3_getCoin.transform.GetChild(1).gameObject.SetActiveOptimize(!IsLvMax_Beverage());
+			TextGrow4_customSpeed.transform.GetChild(0).gameObject.SetActiveOptimize(!IsLvMax_MinorSpeed());
+			TextGrow4_customSpeed.transform.GetChild(1).gameObject.SetActiveOptimize(!IsLvMax_MinorSpeed());
+			TextGrow5_customEarn.transform.GetChild(0).gameObject.SetActiveOptimize(!IsLvMax_MinorIncome());
+			TextGrow5_customEarn.transform.GetChild(1).gameObject.SetActiveOptimize(!IsLvMax_MinorIncome());
+
+			//显示需要的玩家等级
+			TextGrow1_needLv.text = string.Format(Localization.Get("1121"),
+				BaseSingleton<UserDataManager>.instance.Level+1);
+			TextGrow2_needLv.text = string.Format(Localization.Get("1121"),
+				BaseSingleton<UserDataManager>.instance.Level+1);
+			TextGrow3_needLv.text = string.Format(Localization.Get("1121"),
+				Math.Max(BaseSingleton<UserDataManager>.instance.Level+1
+					,GlobalTemplate.Tem("lannes_lock_level").goobal_num));
+			TextGrow4_needLv.text = string.Format(Localization.Get("1121"),
+				Math.Max(BaseSingleton<UserDataManager>.instance.Level+1
+					,GlobalTemplate.Tem("extra_speed_lock_level").goobal_num));
+			TextGrow5_needLv.text = string.Format(Localization.Get("1121"),
+				Math.Max(BaseSingleton<UserDataManager>.instance.Level+1
+					,GlobalTemplate.Tem("extra_price_lock_level").goobal_num));
+
+			BtnGrow1_lineupNum.gameObject.SetActiveOptimize(true);
+			BtnGrow2_lineupRate.gameObject.SetActiveOptimize(true);
+			BtnGrow3_getCoin.gameObject.SetActiveOptimize(1==1 && BaseSingleton<UserDataManager>.instance.Level 
+			                                                       >= GlobalTemplate.Tem("lannes_lock_level").goobal_num);
+			BtnGrow4_customSpeed.gameObject.SetActiveOptimize(1==1 && BaseSingleton<UserDataManager>.instance.Level 
+			                                                       >= GlobalTemplate.Tem("extra_speed_lock_level").goobal_num);
+			BtnGrow5_customEarn.gameObject.SetActiveOptimize(1==1 && BaseSingleton<UserDataManager>.instance.Level 
+			                                                      >= GlobalTemplate.Tem("extra_price_lock_level").goobal_num);
+            
+			//升级按钮是否显示蓝色
+			BtnGrow1_lineupNum.GetComponent<Image>().sprite =  (!IsLvMax_LineupNum() && (BaseSingleton<UserDataManager>.instance.TotalCoin > BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_lineCount) || BaseSingleton<UserDataManager>.instance.TotalCoin == BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_lineCount))) ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button1"):UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button3");
+			BtnGrow2_lineupRate.GetComponent<Image>().sprite =  (!IsLvMax_LineupRate() && (BaseSingleton<UserDataManager>.instance.TotalCoin > BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_lineRate) || BaseSingleton<UserDataManager>.instance.TotalCoin == BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_lineRate) )) ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button1"):UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button3");
+			BtnGrow3_getCoin.GetComponent<Image>().sprite =  (!IsLvMax_Beverage() && (BaseSingleton<UserDataManager>.instance.TotalCoin > BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_beverage) || BaseSingleton<UserDataManager>.instance.TotalCoin == BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_beverage)) ) ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button1"):UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button3");
+			BtnGrow4_customSpeed.GetComponent<Image>().sprite =  (!IsLvMax_MinorSpeed() && (BaseSingleton<UserDataManager>.instance.TotalCoin > BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_speed) || BaseSingleton<UserDataManager>.instance.TotalCoin == BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_speed))) ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button1"):UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button3");
+			BtnGrow5_customEarn.GetComponent<Image>().sprite =  (!IsLvMax_MinorIncome() && (BaseSingleton<UserDataManager>.instance.TotalCoin > BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_income) || BaseSingleton<UserDataManager>.instance.TotalCoin == BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_income) )) ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button1"):UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button3");
+
+			lvText1.text = $"LV.{BaseSingleton<UserDataManager>.instance.Minor_lineCount_lv}";
+			lvText2.text = $"LV.{BaseSingleton<UserDataManager>.instance.Minor_lineupRate_lv}";
+			lvText3.text = $"LV.{BaseSingleton<UserDataManager>.instance.Minor_beverage_lv}";
+			lvText4.text = $"LV.{BaseSingleton<UserDataManager>.instance.Minor_speed_lv}";
+			lvText5.text = $"LV.{BaseSingleton<UserDataManager>.instance.Minor_income_lv}";
+		}
+		
+		bool IsLvMax_LineupNum()
+		{
+			return (BaseSingleton<UserDataManager>.instance.Minor_lineCount_lv >= BaseSingleton<UserDataManager>.instance.GetMinor_lv_max());
+		}
+		bool IsLvMax_LineupRate()
+		{
+			return (BaseSingleton<UserDataManager>.instance.Minor_lineupRate_lv >= BaseSingleton<UserDataManager>.instance.GetMinor_lv_max());
+		}
+		bool IsLvMax_Beverage()
+		{
+			return (BaseSingleton<UserDataManager>.instance.Minor_beverage_lv >= BaseSingleton<UserDataManager>.instance.GetMinor_lv_max());
+		}
+		bool IsLvMax_MinorSpeed()
+		{
+			return (BaseSingleton<UserDataManager>.instance.Minor_speed_lv >= BaseSingleton<UserDataManager>.instance.GetMinor_lv_max());
+		}
+
+		bool IsLvMax_MinorIncome()
+		{
+			return (BaseSingleton<UserDataManager>.instance.Minor_income_lv >= BaseSingleton<UserDataManager>.instance.GetMinor_lv_max());
+		}
+		protected override void OnShow()
+		{
+		}
+		protected override void OnHide()
+		{
+
+		}
+		protected override void OnClose()
+		{
+			EventMgr.Unregister(EventName.LvUpCoinChanged,OnCoinChanged);
+			EventMgr.Unregister<string>(EventName.StartNewGuide,OnGuideNext);
+		}
+	}
+}

@@ -1,0 +1,182 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace QFramework
+{
+	public class UIMapPanel : UIPanel
+	{
+        public const string NAME = "UIMapPanel";
+
+        [SerializeField] Texture2D texture;
+
+        [SerializeField] public RawImage Mask;
+        [SerializeField] public Button BtnClose;
+        [SerializeField] public RectTransform Group;
+        [SerializeField] public Text textCurNeedLv;
+        [SerializeField] public Text textCurNeedCoin;
+
+        private UIMapPanelData mPrivateData;
+
+		protected override void ProcessMsg (int eventId, QMsg msg)
+		{
+		}
+
+		protected override void OnInit(IUIData uiData)
+		{
+			mData = uiData as UIMapPanelData ?? new UIMapPanelData();
+		}
+
+		protected override void OnOpen(IUIData uiData)
+		{
+            var contentTrans = Group;
+            var item = Group.GetChild(0);
+            int j = 0;
+
+            for (int i = 0; i < 3; i++)
+            {
+                Transform o;
+                if (j < contentTrans.childCount)
+                {
+                    o = contentTrans.GetChild(j);
+                }
+                else
+                {
+                    GameObject itemGo = GameObject.Instantiate(item).gameObject;
+                    o = itemGo.transform;
+                    o.SetParent(contentTrans);
+                    o.localScale = Vector3.one;
+                }
+
+                InitChild(o, j + 1, j + 1 <= BaseSingleton<UserDataManager>.instance.CurMissionId);
+                j++;
+            }
+		}
+
+        void InitChild(Transform child, int missionId, bool isUnlock)
+        {
+            child.GetComponent<RectTransform>().localPosition = new Vector3(0, 0 * (missionId - 1), 0);
+
+            var street = child.Find("IconMask/Icon");
+            var name = child.Find("Name").GetComponent<LocalizationText>();
+            var des = child.Find("Des").GetComponent<LocalizationText>();
+            var limitText = child.Find("BtnOpen/TextNeedCoin").GetComponent<Text>();
+            var lockObj = child.Find("Lock");
+            var curObj = child.Find("NameBg/Cur");
+            var textLv = child.Find("Lock/LevelUnlock").GetComponent<LocalizationText>();
+
+            var missionTemplate = MissionTemplate.Tem(missionId.ToString());
+            var needCoin = missionTemplate.golden;
+            name.KeyString = missionTemplate.mission_name.ToString();
+            des.KeyString = missionTemplate.mission_des.ToString();
+            
+            var preName = missionId > 1
+                    ? Localization.Get(MissionTemplate.Tem(missionId - 1).mission_name.ToString())
+                    : string.Empty;
+            
+            textLv.text = string.Format(Localization.Get("5017"), preName, missionTemplate.level.ToString());
+            limitText.text = UnitConversion.StringDisplay(needCoin.ToString());
+            
+            lockObj.gameObject.SetActive(!isUnlock);
+            child.Find("NameBg").gameObject.SetActive(isUnlock);
+            curObj.gameObject.SetActive(missionId == BaseSingleton<UserDataManager>.instance.CurMissionId);
+            child.Find("BtnOpen").gameObject.SetActive(!isUnlock);
+            child.Find("EarningPower").gameObject.SetActive(isUnlock);
+            child.Find("Grade").gameObject.SetActive(false);
+            child.Find("GradeOk").gameObject.SetActive(false);
+
+            BaseSingleton<UserDataManager>.instance.MissionClearDatas.ForEach(item =>
+            {
+                if (item.id == missionId)
+                {
+                    child.Find("Grade").gameObject.SetActive(true);
+                    child.Find("GradeOk").gameObject.SetActive(true);
+                    child.Find("Grade/TextTotalPeople").GetComponent<LocalizationText>().text = string.Format(Localization.Get("1158"),
+                        item.allCustomNum);
+                    child.Find("Grade/TextTotalIncome").GetComponent<LocalizationText>().text = string.Format(Localization.Get("1159"),
+                        UnitConversion.StringDisplay(item.allIncome));
+                    child.Find("EarningPower/Num").GetComponent<LocalizationText>().text = string.Format(Localization.Get("1201"),
+                        UnitConversion.StringDisplay(item.earningPower));
+                }
+            });
+            if (missionId == BaseSingleton<UserDataManager>.instance.CurMissionId)
+            {
+                child.Find("EarningPower/Num").GetComponent<LocalizationText>().text = string.Format(Localization.Get("1201"),
+                    UnitConversion.StringDisplay(BaseSingleton<CardManager>.instance.GetIncomeSec().ToString("#0.00")));
+            }
+
+            var isComplete = missionId == BaseSingleton<UserDataManager>.instance.CurMissionId + 1 && BaseSingleton<CoinManager>.instance.CheckIsMissionComplete();
+            child.Find("BtnOpen").GetComponent<Image>().sprite =
+                isComplete ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game, "banner") : UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game, "banner_2");
+
+            if (missionId == 1) street.GetComponent<Image>().sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game, "street1");
+            else if (missionId == 2) street.GetComponent<Image>().sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game, "street2");
+            else if (missionId == 3) street.GetComponent<Image>().sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game, "street3");
+            child.Find("BtnOpen").GetComponent<Button>().onClick.AddListener(() =>
+            {
+                if (isComplete)
+                {
+                    var clearData     = new MissionClearData();
+                    clearData.id      = BaseSingleton<UserDataManager>.instance.CurMissionId;
+                    clearData.allIncome = BaseSingleton<UserDataManager>.instance.TotalCoin.GetValue();
+                    clearData.allCustomNum = BaseSingleton<UserDataManager>.instance.GoneCustomerCount;
+                    clearData.earningPower = BaseSingleton<CardManager>.instance.GetIncomeSec().ToString("#0.00");
+                    BaseSingleton<UserDataManager>.instance.MissionClearDatas.Add(clearData);
+                    Debug.Log("打开关卡：" + missionId);
+                    RenveVanHelper.Track("unlockMap", BaseSingleton<UserDataManager>.instance.CumulativeTime, missionId);
+                    BaseSingleton<UserDataManager>.instance.CurMissionId = missionId;
+                    EventMgr.Notify(EventId.MissionTaskFinishChange);
+                    CloseSelf();
+                }
+            });
+        }
+
+        protected override void RegisterUIEvent()
+        {
+            base.RegisterUIEvent();
+            
+            BtnClose.onClick.AddListener(() =>
+            {
+                CloseSelf();
+            });
+        }
+
+        protected override void OnShow()
+		{
+		}
+
+		protected override void OnHide()
+		{
+		}
+
+		protected override void OnClose()
+		{
+		}
+
+        void Update()
+        {
+        }
+
+        public UIMapPanelData mData
+        {
+            get
+            {
+                return mPrivateData ?? (mPrivateData = new UIMapPanelData());
+            }
+            set
+            {
+                mUIData = value;
+                mPrivateData = value;
+            }
+        }
+
+        protected override void ClearUIComponents()
+        {
+            Mask = null;
+            BtnClose = null;
+            Group = null;
+            textCurNeedLv = null;
+            textCurNeedCoin = null;
+            mData = null;
+        }
+    }
+}
