@@ -29,9 +29,9 @@ namespace QFramework {
 
         protected override void RegisterUIEvent() {
             base.RegisterUIEvent();
-            EventMgr.Register<Transform, float>(EventsData.OnShowHudScheduleHandler,ShowHudSchedule);
-            EventMgr.Register<Transform, int>(EventsData.OnShowHudNumberHandler,ShowHudNumber);
-            EventMgr.Register(EventsData.OnClearMachineHudHandler,OnClearMachineHud);
+            EventMgr.Register<Transform, float>((int)EventEnum.OnShowHudScheduleHandler,ShowHudSchedule);
+            EventMgr.Register<Transform, int>((int)EventEnum.OnShowHudNumberHandler,ShowHudNumber);
+            EventMgr.Register((int)EventEnum.OnClearMachineHudHandler,OnClearMachineHud);
         }
 
         void OnClearMachineHud() {
@@ -97,9 +97,9 @@ namespace QFramework {
         protected override void OnHide() { }
 
         protected override void OnClose() {
-            EventMgr.Unregister<Transform, float>(EventsData.OnShowHudScheduleHandler,ShowHudSchedule);
-            EventMgr.Unregister<Transform, int>(EventsData.OnShowHudNumberHandler,ShowHudNumber);
-            EventMgr.Unregister(EventsData.OnClearMachineHudHandler,OnClearMachineHud);
+            EventMgr.Unregister<Transform, float>((int)EventEnum.OnShowHudScheduleHandler,ShowHudSchedule);
+            EventMgr.Unregister<Transform, int>((int)EventEnum.OnShowHudNumberHandler,ShowHudNumber);
+            EventMgr.Unregister((int)EventEnum.OnClearMachineHudHandler,OnClearMachineHud);
         }
 
         private void Update()

@@ -1,0 +1,16 @@
+public class BaseSingleton<T> where T : new()
+{
+	private static T _instance;
+
+	public static T instance
+	{
+		get
+		{
+			if (_instance == null)
+			{
+				_instance = new T();
+			}
+			return _instance;
+		}
+	}
+}

@@ -1,0 +1,116 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// 主线：台车一趟趟跑，每趟赚金币和经验
+/// </summary>
+public class MainLine : MonoBehaviour
+{
+	readonly List<Transform> m_carriers = new List<Transform>();
+	readonly List<float> m_rideTimes = new List<float>();
+
+	void Start()
+	{
+		EventMgr.Register((int)EventEnum.OnCarryUp, OnCarryUp);
+		EventMgr.Register((int)EventEnum.OnLvUpMainIncom, OnLvUpMainIncom);
+		EventMgr.Register((int)EventEnum.OnLvUpMainSpeed, OnLvUpMainSpeed);
+		FlushCarriers();
+	}
+
+	void OnDestroy()
+	{
+		EventMgr.Unregister((int)EventEnum.OnCarryUp, OnCarryUp);
+		EventMgr.Unregister((int)EventEnum.OnLvUpMainIncom, OnLvUpMainIncom);
+		EventMgr.Unregister((int)EventEnum.OnLvUpMainSpeed, OnLvUpMainSpeed);
+	}
+
+	MainTemplate Config(int level)
+	{
+		return MainTemplate.Tem((UserDataManager.instance.CurMissionId * 1000 + level).ToString());
+	}
+
+	/// <summary>
+	/// 一趟的时间（秒）
+	/// </summary>
+	public float RideTime()
+	{
+		return Config(UserDataManager.instance.Main_speed_lv).speed;
+	}
+
+	/// <summary>
+	/// 一趟的收益
+	/// </summary>
+	public int RideGain()
+	{
+		return (int)Config(UserDataManager.instance.Main_income_lv).price;
+	}
+
+	void OnCarryUp()
+	{
+		UserDataManager.instance.Main_carrierNum_lv++;
+		FlushCarriers();
+	}
+
+	void OnLvUpMainIncom()
+	{
+		UserDataManager.instance.Main_income_lv++;
+	}
+
+	void OnLvUpMainSpeed()
+	{
+		UserDataManager.instance.Main_speed_lv++;
+	}
+
+	/// <summary>
+	/// 按台车数量等级摆放台车
+	/// </summary>
+	void FlushCarriers()
+	{
+		int num = Config(UserDataManager.instance.Main_carrierNum_lv).carriernum;
+		if (num == m_carriers.Count)
+		{
+			return;
+		}
+		EventMgr.Notify((int)EventEnum.OnClearMachineHudHandler);
+		while (m_carriers.Count < num)
+		{
+			Transform carrier = new GameObject("HudScheduleTrs").transform;
+			carrier.SetParent(transform);
+			carrier.localPosition = new Vector3(m_carriers.Count, 0, 0);
+			m_carriers.Add(carrier);
+		}
+		m_rideTimes.Clear();
+		for (int i = 0; i < m_carriers.Count; i++)
+		{
+			// 台车错开出发
+			m_rideTimes.Add(-RideTime() * i / m_carriers.Count);
+		}
+	}
+
+	void Update()
+	{
+		for (int i = 0; i < m_carriers.Count; i++)
+		{
+			if (m_rideTimes[i] <= 0 && m_rideTimes[i] + Time.deltaTime > 0)
+			{
+				EventMgr.Notify((int)EventEnum.OnShowHudScheduleHandler, m_carriers[i], RideTime());
+			}
+			m_rideTimes[i] += Time.deltaTime;
+			if (m_rideTimes[i] >= RideTime())
+			{
+				m_rideTimes[i] = 0;
+				Ride(m_carriers[i]);
+				EventMgr.Notify((int)EventEnum.OnShowHudScheduleHandler, m_carriers[i], RideTime());
+			}
+		}
+	}
+
+	void Ride(Transform carrier)
+	{
+		int gain = RideGain();
+		EventMgr.Notify((int)EventEnum.OnShowHudNumberHandler, carrier, gain);
+		CoinManager.instance.AddCoin(gain);
+		UserDataManager.instance.AddExp(MissionTemplate.Tem(UserDataManager.instance.CurMissionId).exp);
+		UserDataManager.instance.GoneCustomerCount++;
+	}
+}

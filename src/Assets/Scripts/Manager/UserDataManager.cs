@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using UnityEngine;
+
+/// <summary>
+/// 通关城市的记录
+/// </summary>
+public class MissionClearData
+{
+	public int id;
+	public string allIncome;
+	public int allCustomNum;
+	public string earningPower;
+}
+
+/// <summary>
+/// 玩家存档：启动时读取，离开时保存
+/// </summary>
+public class UserDataManager : BaseSingleton<UserDataManager>
+{
+	const string SaveKey = "UserData";
+
+	static readonly JsonSerializerOptions msJsonOptions = new JsonSerializerOptions { IncludeFields = true };
+
+	public int Level { get; set; } = 1;
+	public float TotalExp { get; set; }
+	public int CurMissionId { get; set; } = 1;
+	public List<MissionClearData> MissionClearDatas { get; set; } = new List<MissionClearData>();
+	public int GoneCustomerCount { get; set; }
+	[JsonIgnore]
+	public BigDecimal TotalCoin { get; set; } = new BigDecimal("0");
+	public string TotalCoinValue
+	{
+		get { return TotalCoin.GetValue(); }
+		set { TotalCoin = new BigDecimal(value); }
+	}
+
+	private int m_gem;
+	public int Gem
+	{
+		get { return m_gem; }
+		set
+		{
+			m_gem = value;
+			EventMgr.Notify((int)EventEnum.OnCoinChanged);
+		}
+	}
+
+	public int Main_carrierNum_lv { get; set; } = 1;
+	public int Main_income_lv { get; set; } = 1;
+	public int Main_speed_lv { get; set; } = 1;
+
+	public bool IsOpenGuide { get; set; } = true;
+	public DateTime LastSignInDate { get; set; } = DateTime.MinValue;
+	public DateTime LastLeaveDate { get; set; } = DateTime.MinValue;
+	public float CumulativeTime { get; set; }
+
+	/// <summary>
+	/// 读取存档，没有存档时是新玩家
+	/// </summary>
+	public void LoadUserData()
+	{
+		string json = PlayerPrefs.GetString(SaveKey, string.Empty);
+		UserDataManager data = string.IsNullOrEmpty(json) ? new UserDataManager() : JsonSerializer.Deserialize<UserDataManager>(json, msJsonOptions);
+		foreach (var property in typeof(UserDataManager).GetProperties())
+		{
+			if (property.CanWrite && property.GetCustomAttributes(typeof(JsonIgnoreAttribute), false).Length == 0)
+			{
+				property.SetValue(this, property.GetValue(data));
+			}
+		}
+	}
+
+	public void SaveUserData()
+	{
+		PlayerPrefs.SetString(SaveKey, JsonSerializer.Serialize(this, msJsonOptions));
+		PlayerPrefs.Save();
+	}
+
+	public void ClearData()
+	{
+		PlayerPrefs.DeleteKey(SaveKey);
+		LoadUserData();
+	}
+
+	/// <summary>
+	/// 加经验，够升级时通知显示升级按钮
+	/// </summary>
+	public void AddExp(float exp, bool flag = true)
+	{
+		TotalExp += exp;
+		MissionLevelTemplate config = MissionLevelTemplate.Tem((CurMissionId * 1000 + Level).ToString());
+		if (config != null && Level < MissionTemplate.Tem(CurMissionId).level_max && TotalExp >= config.max_level)
+		{
+			EventMgr.Notify((int)EventEnum.PlayerLevelChange);
+		}
+	}
+
+	public void AfterLevelUp()
+	{
+		EventMgr.Notify((int)EventEnum.OnLevelUp, Level);
+		SaveUserData();
+	}
+
+	public bool IsToday(DateTime date)
+	{
+		return date.Date == DateTime.Now.Date;
+	}
+}

@@ -1,0 +1,83 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using QFramework;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Each test runs a fresh scene with a fresh save folder, and fails when the game logged an error.
+/// </summary>
+public abstract class GameTest : IDisposable
+{
+	protected readonly string SaveFolder = Path.Combine(Path.GetTempPath(), "arcade-test-" + Guid.NewGuid().ToString("N"));
+
+	protected GameTest()
+	{
+		PlayerPrefs.SaveFolder = SaveFolder;
+		Restart();
+	}
+
+	/// <summary>
+	/// Ends the scene and the game's static state, as a closed app does; the save folder stays.
+	/// </summary>
+	protected void Restart()
+	{
+		EngineHost.Reset();
+		Assembly game = typeof(GameGate).Assembly;
+		((IDictionary)typeof(EventMgr).GetField("msHandlers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
+		foreach (Type type in game.GetTypes().Where(t => t.BaseType != null && t.BaseType.IsGenericType && t.BaseType.GetGenericTypeDefinition() == typeof(BaseSingleton<>)))
+		{
+			type.BaseType.GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+		}
+		GameGate.isDebug = false;
+	}
+
+	/// <summary>
+	/// Starts the game as the host does: GameGate in the scene, then one frame.
+	/// </summary>
+	protected void StartGame()
+	{
+		new GameObject("GameGate").AddComponent<GameGate>();
+		EngineHost.Frame();
+	}
+
+	protected static Transform Node(string path)
+	{
+		Transform node = UIMgr.Root.transform.Find(path);
+		Assert.True(node != null, "no node " + path);
+		return node;
+	}
+
+	protected static void Tap(string path)
+	{
+		Button button = Node(path).GetComponent<Button>();
+		Assert.True(button.gameObject.activeInHierarchy, path + " is not shown");
+		button.onClick.Invoke();
+		EngineHost.Frame();
+	}
+
+	protected static string TextOf(string path)
+	{
+		return Node(path).GetComponent<Text>().text;
+	}
+
+	public void Dispose()
+	{
+		string[] errors = UnityEngine.Debug.Lines.Where(l => l.StartsWith("Error:")).ToArray();
+		EngineHost.Reset();
+		try
+		{
+			Directory.Delete(SaveFolder, true);
+		}
+		catch (DirectoryNotFoundException)
+		{
+		}
+		Assert.Empty(errors);
+	}
+}

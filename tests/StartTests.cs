@@ -1,0 +1,31 @@
+using System.Linq;
+using QFramework;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class StartTests : GameTest
+{
+	[Fact]
+	public void NewPlayerEarnsOnTheMainLineAndKeepsItAfterARestart()
+	{
+		StartGame();
+		Assert.Equal(1, UserDataManager.instance.CurMissionId);
+		Assert.Equal(1, UserDataManager.instance.Level);
+
+		EngineHost.Run(60);
+
+		int rides = UserDataManager.instance.GoneCustomerCount;
+		Assert.True(rides >= 2);
+		MainTemplate config = MainTemplate.Tem("1001");
+		Assert.Equal(new BigDecimal((rides * (int)config.price).ToString()), UserDataManager.instance.TotalCoin);
+		Transform numbers = Node("UIHudPanel/ParentNumber");
+		Assert.Contains(Enumerable.Range(0, numbers.childCount).Select(i => numbers.GetChild(i).GetComponent<Text>().text), t => t == "+" + (int)config.price);
+
+		EngineHost.Quit();
+		Restart();
+		StartGame();
+		Assert.Equal(new BigDecimal((rides * (int)config.price).ToString()), UserDataManager.instance.TotalCoin);
+		Assert.Equal(rides, UserDataManager.instance.GoneCustomerCount);
+	}
+}
