@@ -19,6 +19,14 @@ static class Program
 			{
 				GameGate.isDebug = true;
 			}
+			else if (args[i] == "--ab" && i + 1 < args.Length)
+			{
+				AbTest.Group = args[++i];
+			}
+			else if (args[i] == "--no-video")
+			{
+				RewardVideoService.IsReady = false;
+			}
 		}
 		new GameObject("GameGate").AddComponent<GameGate>();
 		EngineHost.Frame();

@@ -24,15 +24,23 @@ public class MainLine : MonoBehaviour
 		EventMgr.Unregister((int)EventEnum.OnLvUpMainSpeed, OnLvUpMainSpeed);
 	}
 
-	MainTemplate Config(int level)
+	static MainTemplate Config(int level)
 	{
 		return MainTemplate.Tem((UserDataManager.instance.CurMissionId * 1000 + level).ToString());
 	}
 
 	/// <summary>
+	/// 台车数量
+	/// </summary>
+	public static int CarrierNum()
+	{
+		return Config(UserDataManager.instance.Main_carrierNum_lv).carriernum;
+	}
+
+	/// <summary>
 	/// 一趟的时间（秒）
 	/// </summary>
-	public float RideTime()
+	public static float RideTime()
 	{
 		return Config(UserDataManager.instance.Main_speed_lv).speed;
 	}
@@ -40,7 +48,7 @@ public class MainLine : MonoBehaviour
 	/// <summary>
 	/// 一趟的收益
 	/// </summary>
-	public int RideGain()
+	public static int RideGain()
 	{
 		return (int)Config(UserDataManager.instance.Main_income_lv).price;
 	}
@@ -66,7 +74,7 @@ public class MainLine : MonoBehaviour
 	/// </summary>
 	void FlushCarriers()
 	{
-		int num = Config(UserDataManager.instance.Main_carrierNum_lv).carriernum;
+		int num = CarrierNum();
 		if (num == m_carriers.Count)
 		{
 			return;

@@ -51,11 +51,53 @@ public class UserDataManager : BaseSingleton<UserDataManager>
 	public int Main_carrierNum_lv { get; set; } = 1;
 	public int Main_income_lv { get; set; } = 1;
 	public int Main_speed_lv { get; set; } = 1;
+	public int Minor_lineCount_lv { get; set; }
+	public int Minor_lineupRate_lv { get; set; }
+	public int Minor_beverage_lv { get; set; }
+	public int Minor_speed_lv { get; set; }
+	public int Minor_income_lv { get; set; }
+	public bool IsOpenRailing { get; set; }
+	public bool IsOpenHorn { get; set; }
+	public bool IsOpenLannes { get; set; }
+	public bool IsOpenGift { get; set; }
+	public bool IsOpenAir { get; set; }
 
 	public bool IsOpenGuide { get; set; } = true;
+	public bool IsGuideLinliaoji5 { get; set; }
+	public bool IsGuideLinliaoji6 { get; set; }
 	public DateTime LastSignInDate { get; set; } = DateTime.MinValue;
 	public DateTime LastLeaveDate { get; set; } = DateTime.MinValue;
 	public float CumulativeTime { get; set; }
+
+	public bool IsHireManager { get; set; }
+	private int m_hireManagerLv;
+	public int HireManagerLv
+	{
+		get { return m_hireManagerLv; }
+		set
+		{
+			m_hireManagerLv = value;
+			OffLineTimeMins = SecretaryLevelTemplate.Tem(value).time;
+		}
+	}
+	public float OffLineTimeMins { get; set; } = SecretaryLevelTemplate.Tem(0).time;
+
+	public bool IsNewCardForRed { get; set; }
+	public int CumulativeOpenEggNum { get; set; }
+	public int FreeOpenEggNum { get; set; } = 1;
+	public bool IsGetFirstFreeCard { get; set; }
+	public int lottery10 { get; set; }
+	public bool IsGetFirstFreeAd { get; set; }
+	public float WelfareCDTime { get; set; }
+	public int WelfareWatchAdsNum { get; set; } = 3;
+	public float BabyGameBallCDTime { get; set; }
+	public bool IsBabyGameStop { get; set; }
+	public float BabyGameBallNewGrade { get; set; }
+
+	public List<string> CurTasks { get; set; } = new List<string>();
+	public List<string> SentedTaskKeys { get; set; } = new List<string>();
+	public int Condition_qiandao_num { get; set; }
+	public int Condition_rewardAd_num { get; set; }
 
 	/// <summary>
 	/// 读取存档，没有存档时是新玩家
@@ -102,6 +144,22 @@ public class UserDataManager : BaseSingleton<UserDataManager>
 	{
 		EventMgr.Notify((int)EventEnum.OnLevelUp, Level);
 		SaveUserData();
+	}
+
+	/// <summary>
+	/// 当前城市主线的最高等级
+	/// </summary>
+	public int GetMain_lv_max()
+	{
+		int max = 0;
+		foreach (var config in MainTemplate.Lis())
+		{
+			if (int.Parse(config.key) / 1000 == CurMissionId)
+			{
+				max = Math.Max(max, config.level);
+			}
+		}
+		return max;
 	}
 
 	public bool IsToday(DateTime date)
