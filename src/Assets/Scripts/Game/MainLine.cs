@@ -14,6 +14,7 @@ public class MainLine : MonoBehaviour
 		EventMgr.Register((int)EventEnum.OnCarryUp, OnCarryUp);
 		EventMgr.Register((int)EventEnum.OnLvUpMainIncom, OnLvUpMainIncom);
 		EventMgr.Register((int)EventEnum.OnLvUpMainSpeed, OnLvUpMainSpeed);
+		EventMgr.Register((int)EventEnum.MissionTaskFinishChange, OnMissionChange);
 		FlushCarriers();
 	}
 
@@ -22,6 +23,7 @@ public class MainLine : MonoBehaviour
 		EventMgr.Unregister((int)EventEnum.OnCarryUp, OnCarryUp);
 		EventMgr.Unregister((int)EventEnum.OnLvUpMainIncom, OnLvUpMainIncom);
 		EventMgr.Unregister((int)EventEnum.OnLvUpMainSpeed, OnLvUpMainSpeed);
+		EventMgr.Unregister((int)EventEnum.MissionTaskFinishChange, OnMissionChange);
 	}
 
 	static MainTemplate Config(int level)
@@ -70,6 +72,19 @@ public class MainLine : MonoBehaviour
 	}
 
 	/// <summary>
+	/// 新城市从它表里的第一级开始
+	/// </summary>
+	void OnMissionChange()
+	{
+		UserDataManager data = UserDataManager.instance;
+		data.Level = MissionLevelTemplate.Tem((data.CurMissionId * 1000 + 1).ToString()).level;
+		data.TotalExp = 0;
+		data.Main_carrierNum_lv = data.Main_income_lv = data.Main_speed_lv = Config(1).level;
+		data.Minor_lineCount_lv = data.Minor_lineupRate_lv = data.Minor_beverage_lv = data.Minor_speed_lv = data.Minor_income_lv = MinorTemplate.Tem((data.CurMissionId * 1000).ToString()).level;
+		FlushCarriers();
+	}
+
+	/// <summary>
 	/// 按台车数量等级摆放台车
 	/// </summary>
 	void FlushCarriers()
@@ -80,6 +95,11 @@ public class MainLine : MonoBehaviour
 			return;
 		}
 		EventMgr.Notify((int)EventEnum.OnClearMachineHudHandler);
+		while (m_carriers.Count > num)
+		{
+			Destroy(m_carriers[m_carriers.Count - 1].gameObject);
+			m_carriers.RemoveAt(m_carriers.Count - 1);
+		}
 		while (m_carriers.Count < num)
 		{
 			Transform carrier = new GameObject("HudScheduleTrs").transform;

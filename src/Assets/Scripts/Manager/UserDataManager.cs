@@ -162,6 +162,67 @@ public class UserDataManager : BaseSingleton<UserDataManager>
 		return max;
 	}
 
+	/// <summary>
+	/// 当前城市专线的最高等级
+	/// </summary>
+	public int GetMinor_lv_max()
+	{
+		int max = 0;
+		foreach (var config in MinorTemplate.Lis())
+		{
+			if (int.Parse(config.key) / 1000 == CurMissionId)
+			{
+				max = Math.Max(max, config.level);
+			}
+		}
+		return max;
+	}
+
+	MinorTemplate MinorConfig(int level, bool isNext)
+	{
+		return MinorTemplate.Tem((CurMissionId * 1000 + level + (isNext ? 1 : 0)).ToString());
+	}
+
+	/// <summary>
+	/// 排队人数
+	/// </summary>
+	public int GetlineCount(bool isNext)
+	{
+		return MinorConfig(Minor_lineCount_lv, isNext).classify;
+	}
+
+	/// <summary>
+	/// 排队频率
+	/// </summary>
+	public float GetlineRate(bool isNext)
+	{
+		return MinorConfig(Minor_lineupRate_lv, isNext).rate;
+	}
+
+	/// <summary>
+	/// 饮品收入
+	/// </summary>
+	public int GetBeverageIncome(bool isNext)
+	{
+		return MinorConfig(Minor_beverage_lv, isNext).extra_price;
+	}
+
+	/// <summary>
+	/// 饮品出杯速度
+	/// </summary>
+	public float GetMinorSpeed(bool isNext)
+	{
+		return MinorConfig(Minor_speed_lv, isNext).extra_speed;
+	}
+
+	/// <summary>
+	/// 饮品收入增加
+	/// </summary>
+	public float GetBeverageIncomeRise(bool isNext)
+	{
+		return MinorConfig(Minor_income_lv, isNext).extra_price_rise;
+	}
+
 	public bool IsToday(DateTime date)
 	{
 		return date.Date == DateTime.Now.Date;

@@ -122,9 +122,9 @@ namespace QFramework
                     clearData.earningPower = BaseSingleton<CardManager>.instance.GetIncomeSec().ToString("#0.00");
                     BaseSingleton<UserDataManager>.instance.MissionClearDatas.Add(clearData);
                     Debug.Log("打开关卡：" + missionId);
-                    RenveVanHelper.Track("unlockMap", BaseSingleton<UserDataManager>.instance.CumulativeTime, missionId);
+                    MagicTavernHelper.Track("unlockMap", BaseSingleton<UserDataManager>.instance.CumulativeTime, missionId);
                     BaseSingleton<UserDataManager>.instance.CurMissionId = missionId;
-                    EventMgr.Notify(EventId.MissionTaskFinishChange);
+                    EventMgr.Notify((int)EventEnum.MissionTaskFinishChange);
                     CloseSelf();
                 }
             });
