@@ -46,6 +46,7 @@ namespace QFramework
             mIsDoing = true;
             BaseSingleton<UserDataManager>.instance.BabyGameBallCDTime = GlobalTemplate.Tem("game001_cd").goobal_num;
             BaseSingleton<UserDataManager>.instance.IsBabyGameStop = false;
+            EventMgr.Notify((int)EventEnum.FlushBabyGame);
 
             MagicTavernHelper.Track("minigameStart");
         }
