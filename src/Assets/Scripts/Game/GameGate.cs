@@ -12,6 +12,7 @@ public class GameGate : MonoBehaviour
 	void Start()
 	{
 		UserDataManager.instance.LoadUserData();
+		TaskManager.instance.Init();
 		new GameObject("MainLine").AddComponent<MainLine>();
 		UIMgr.OpenPanel<UIHudPanel>(UILevel.Bg);
 	}

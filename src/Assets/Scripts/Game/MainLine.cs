@@ -46,11 +46,11 @@ public class MainLine : MonoBehaviour
 	}
 
 	/// <summary>
-	/// 一趟的收益
+	/// 一趟的收益（加上卡牌的金钱收益加成）
 	/// </summary>
 	public static int RideGain()
 	{
-		return (int)Config(UserDataManager.instance.Main_income_lv).price;
+		return (int)((double)Config(UserDataManager.instance.Main_income_lv).price * (10000 + CardManager.instance.GetBuffValue(CardBuff.Income)) / 10000);
 	}
 
 	void OnCarryUp()

@@ -15,6 +15,7 @@ public class TaskManager : BaseSingleton<TaskManager>
 
     public void Init()
     {
+        EventMgr.Register((int)EventEnum.MissionTaskFinishChange, () => FlushTasks_changeMap(BaseSingleton<UserDataManager>.instance.CurMissionId));
     }
 
     /// <summary>
@@ -169,7 +170,7 @@ public class TaskManager : BaseSingleton<TaskManager>
                 }
             });
         }
-        EventMgr.Notify(EEvent.ST_ShowTaskRedPoint, result);
+        EventMgr.Notify((int)EventEnum.FlushTaskRed, result);
     }
 
     public void CheckRed(string condition, int execute_id = -1)

@@ -98,6 +98,7 @@ public class UserDataManager : BaseSingleton<UserDataManager>
 	public List<string> SentedTaskKeys { get; set; } = new List<string>();
 	public int Condition_qiandao_num { get; set; }
 	public int Condition_rewardAd_num { get; set; }
+	public List<CardStruct> Cards { get; set; } = new List<CardStruct>();
 
 	/// <summary>
 	/// 读取存档，没有存档时是新玩家
@@ -160,6 +161,19 @@ public class UserDataManager : BaseSingleton<UserDataManager>
 			}
 		}
 		return max;
+	}
+
+	/// <summary>
+	/// 这个任务的“完成”打点是否已发过，没发过时记下
+	/// </summary>
+	public bool IsSentedTaskKeys(string taskKey)
+	{
+		if (SentedTaskKeys.Contains(taskKey))
+		{
+			return true;
+		}
+		SentedTaskKeys.Add(taskKey);
+		return false;
 	}
 
 	public bool IsToday(DateTime date)

@@ -48,7 +48,7 @@ namespace QFramework
 					index += 1;
 				}
 			}
-			EventMgr.Notify (EEvent.ST_ClearRedCardPoint, false);
+			EventMgr.Notify ((int)EventEnum.FlushCardRed, false);
 		}
 
 		protected override void OnOpen (IUIData uiData)
