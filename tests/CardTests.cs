@@ -137,7 +137,7 @@ public class CardTests : GameTest
 	}
 
 	[Fact]
-	public void RidesAndIncomeEarnWithTheRevenueBuff()
+	public void RidesAndIncomeEarnWithTheRevenueAndExpBuffs()
 	{
 		StartGame();
 		UserDataManager.instance.Cards.Add(new CardStruct { Id = 101, Level = 2, Chip_1 = 2, Chip_2 = 2, Chip_3 = 2, Chip_4 = 2 });
@@ -160,6 +160,7 @@ public class CardTests : GameTest
 		float income = carriers * (int)(MainTemplate.Tem("1005").price * 12 / 10) / speed;
 		Assert.Equal(income, CardManager.instance.GetIncomeSec());
 		Assert.Equal(new BigDecimal(Math.Floor((double)income * 3600).ToString("0")), CardManager.instance.GetOfflineRewardByTime(3600));
-		Assert.Equal(carriers * MissionTemplate.Tem(1).exp / speed * 3600, CardManager.instance.GetOfflineExpByTime(3600));
+		// card 102 at level 20: exp +100%
+		Assert.Equal(carriers * MissionTemplate.Tem(1).exp * 2 / speed * 3600, CardManager.instance.GetOfflineExpByTime(3600));
 	}
 }

@@ -25,6 +25,10 @@ public class CoinTests : GameTest
 		Assert.Equal(MinorTemplate.Tem("1003").extra_price_godlen.ToString(), CoinManager.instance.GetNeedCoin(UseCoinType.minor_beverage).GetValue());
 		Assert.Equal(MinorTemplate.Tem("1004").extra_speed_godlen.ToString(), CoinManager.instance.GetNeedCoin(UseCoinType.minor_speed).GetValue());
 		Assert.Equal(MinorTemplate.Tem("1005").extra_price_rise_godlen.ToString(), CoinManager.instance.GetNeedCoin(UseCoinType.minor_income).GetValue());
+
+		// card 1003 at level 5: upgrades cost 10% less
+		data.Cards.Add(new CardStruct { Id = 1003, Level = 5 });
+		Assert.Equal("756", CoinManager.instance.GetNeedCoin(UseCoinType.main_carrierNum).GetValue());
 	}
 
 	[Fact]

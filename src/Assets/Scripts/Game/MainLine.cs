@@ -40,19 +40,30 @@ public class MainLine : MonoBehaviour
 	}
 
 	/// <summary>
-	/// 一趟的时间（秒）
+	/// 一趟的时间（秒）：专线的速度加快，可乐技能生效时速度x2
 	/// </summary>
 	public static float RideTime()
 	{
-		return Config(UserDataManager.instance.Main_speed_lv).speed;
+		float speedUp = (1 + UserDataManager.instance.GetMinorSpeed(false)) * (SkillManager.instance.IsRunning(3) ? 2 : 1);
+		return Config(UserDataManager.instance.Main_speed_lv).speed / speedUp;
 	}
 
 	/// <summary>
-	/// 一趟的收益（加上卡牌的金钱收益加成）
+	/// 一趟的收益：票价加上卡牌的金钱收益加成，再加上专线饮品的收入和它的增加
 	/// </summary>
 	public static int RideGain()
 	{
-		return (int)((double)Config(UserDataManager.instance.Main_income_lv).price * (10000 + CardManager.instance.GetBuffValue(CardBuff.Income)) / 10000);
+		UserDataManager data = UserDataManager.instance;
+		double price = (double)Config(data.Main_income_lv).price * (10000 + CardManager.instance.GetBuffValue(CardBuff.Income)) / 10000;
+		return (int)(price + data.GetBeverageIncome(false) * (1 + data.GetBeverageIncomeRise(false)));
+	}
+
+	/// <summary>
+	/// 一趟的经验，加上卡牌的经验加成
+	/// </summary>
+	public static float RideExp()
+	{
+		return MissionTemplate.Tem(UserDataManager.instance.CurMissionId).exp * (10000 + CardManager.instance.GetBuffValue(CardBuff.Exp)) / 10000f;
 	}
 
 	void OnCarryUp()
@@ -138,7 +149,7 @@ public class MainLine : MonoBehaviour
 		int gain = RideGain();
 		EventMgr.Notify((int)EventEnum.OnShowHudNumberHandler, carrier, gain);
 		CoinManager.instance.AddCoin(gain);
-		UserDataManager.instance.AddExp(MissionTemplate.Tem(UserDataManager.instance.CurMissionId).exp);
+		UserDataManager.instance.AddExp(RideExp());
 		UserDataManager.instance.GoneCustomerCount++;
 	}
 }

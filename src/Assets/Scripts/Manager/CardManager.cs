@@ -170,6 +170,6 @@ public class CardManager : BaseSingleton<CardManager>
 	/// </summary>
 	public float GetOfflineExpByTime(int seconds)
 	{
-		return MainLine.CarrierNum() * MissionTemplate.Tem(UserDataManager.instance.CurMissionId).exp / MainLine.RideTime() * seconds;
+		return MainLine.CarrierNum() * MainLine.RideExp() / MainLine.RideTime() * seconds;
 	}
 }

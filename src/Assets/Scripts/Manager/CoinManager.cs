@@ -54,7 +54,7 @@ public class CoinManager : BaseSingleton<CoinManager>
 	}
 
 	/// <summary>
-	/// 升到下一级需要的金币
+	/// 升到下一级需要的金币，减去卡牌的养成消耗减少
 	/// </summary>
 	public BigDecimal GetNeedCoin(UseCoinType type)
 	{
@@ -88,7 +88,8 @@ public class CoinManager : BaseSingleton<CoinManager>
 				needCoin = MinorTemplate.Tem((mission + data.Minor_income_lv).ToString()).extra_price_rise_godlen;
 				break;
 		}
-		return new BigDecimal(((double)needCoin).ToString("0", CultureInfo.InvariantCulture));
+		double cost = (double)needCoin * (10000 - CardManager.instance.GetBuffValue(CardBuff.UpgradeCost)) / 10000;
+		return new BigDecimal(cost.ToString("0", CultureInfo.InvariantCulture));
 	}
 
 	/// <summary>

@@ -129,11 +129,11 @@ public class UserDataManager : BaseSingleton<UserDataManager>
 	}
 
 	/// <summary>
-	/// 加经验，够升级时通知显示升级按钮
+	/// 加经验（flag 时宣传技能经验x2），够升级时通知显示升级按钮
 	/// </summary>
 	public void AddExp(float exp, bool flag = true)
 	{
-		TotalExp += exp;
+		TotalExp += exp * (flag && SkillManager.instance.IsRunning(2) ? 2 : 1);
 		MissionLevelTemplate config = MissionLevelTemplate.Tem((CurMissionId * 1000 + Level).ToString());
 		if (config != null && Level < MissionTemplate.Tem(CurMissionId).level_max && TotalExp >= config.max_level)
 		{
@@ -209,19 +209,19 @@ public class UserDataManager : BaseSingleton<UserDataManager>
 	}
 
 	/// <summary>
-	/// 饮品出杯速度
+	/// 饮品出杯速度（表里是百分比 *100）
 	/// </summary>
 	public float GetMinorSpeed(bool isNext)
 	{
-		return MinorConfig(Minor_speed_lv, isNext).extra_speed;
+		return MinorConfig(Minor_speed_lv, isNext).extra_speed / 10000f;
 	}
 
 	/// <summary>
-	/// 饮品收入增加
+	/// 饮品收入增加（表里是百分比 *100）
 	/// </summary>
 	public float GetBeverageIncomeRise(bool isNext)
 	{
-		return MinorConfig(Minor_income_lv, isNext).extra_price_rise;
+		return MinorConfig(Minor_income_lv, isNext).extra_price_rise / 10000f;
 	}
 
 	/// <summary>
