@@ -111,8 +111,13 @@ namespace QFramework
 		internal void DoClose()
 		{
 			OnClose();
-			ClearUIComponents();
 			Destroy(gameObject);
+		}
+
+		// As QFramework does, the fields are cleared when the panel is destroyed, at the end of the frame.
+		void OnDestroy()
+		{
+			ClearUIComponents();
 		}
 	}
 

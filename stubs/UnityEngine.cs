@@ -67,7 +67,13 @@ namespace UnityEngine
 			return copy;
 		}
 
+		// As in Unity, the object goes at the end of the frame.
 		public static void Destroy(Object obj)
+		{
+			EngineHost.DestroyAtEndOfFrame(obj);
+		}
+
+		internal static void DestroyNow(Object obj)
 		{
 			if (obj == null)
 			{
@@ -746,6 +752,9 @@ namespace UnityEngine
 	{
 		internal static readonly List<GameObject> roots = new List<GameObject>();
 		static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
+		static readonly List<Object> pendingDestroy = new List<Object>();
+
+		internal static void DestroyAtEndOfFrame(Object obj) => pendingDestroy.Add(obj);
 		static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
 
 		public static float FrameSeconds = 1f / 30;
@@ -836,6 +845,11 @@ namespace UnityEngine
 				}
 				Call(mb, "Update");
 			}
+			foreach (Object obj in pendingDestroy.ToList())
+			{
+				Object.DestroyNow(obj);
+			}
+			pendingDestroy.Clear();
 		}
 
 		public static void Run(float seconds)
@@ -865,6 +879,7 @@ namespace UnityEngine
 
 		public static void Reset()
 		{
+			pendingDestroy.Clear();
 			foreach (GameObject go in roots.ToList())
 			{
 				go.DestroyTree(false);
