@@ -10,6 +10,7 @@ public class StartTests : GameTest
 	public void NewPlayerEarnsOnTheMainLineAndKeepsItAfterARestart()
 	{
 		StartGame();
+		Tap("UIGameGuidePanel/BtnNext");
 		Assert.Equal(1, UserDataManager.instance.CurMissionId);
 		Assert.Equal(1, UserDataManager.instance.Level);
 
@@ -18,14 +19,15 @@ public class StartTests : GameTest
 		int rides = UserDataManager.instance.GoneCustomerCount;
 		Assert.True(rides >= 2);
 		MainTemplate config = MainTemplate.Tem("1001");
-		Assert.Equal(new BigDecimal((rides * (int)config.price).ToString()), UserDataManager.instance.TotalCoin);
+		int coins = MissionTemplate.Tem(1).start_up_golden + rides * (int)config.price;
+		Assert.Equal(new BigDecimal(coins.ToString()), UserDataManager.instance.TotalCoin);
 		Transform numbers = Node("UIHudPanel/ParentNumber");
 		Assert.Contains(Enumerable.Range(0, numbers.childCount).Select(i => numbers.GetChild(i).GetComponent<Text>().text), t => t == "+" + (int)config.price);
 
 		EngineHost.Quit();
 		Restart();
 		StartGame();
-		Assert.Equal(new BigDecimal((rides * (int)config.price).ToString()), UserDataManager.instance.TotalCoin);
+		Assert.Equal(new BigDecimal(coins.ToString()), UserDataManager.instance.TotalCoin);
 		Assert.Equal(rides, UserDataManager.instance.GoneCustomerCount);
 	}
 }

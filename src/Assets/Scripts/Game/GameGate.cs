@@ -14,6 +14,16 @@ public class GameGate : MonoBehaviour
 		UserDataManager.instance.LoadUserData();
 		new GameObject("MainLine").AddComponent<MainLine>();
 		UIMgr.OpenPanel<UIHudPanel>(UILevel.Bg);
+		UIMgr.OpenPanel<UITopSubPanel>(UILevel.Bg);
+		if (UserDataManager.instance.LastLeaveDate != DateTime.MinValue)
+		{
+			UIMgr.OpenPanel<UIOfflineRewardPanel>();
+		}
+		else if (UserDataManager.instance.IsOpenGuide)
+		{
+			Time.timeScale = 0;
+			UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, new UIGameGuidePanelData { guideKey = 1, isShowNextBtn = true });
+		}
 	}
 
 	void OnApplicationQuit()

@@ -16,6 +16,7 @@ namespace QFramework
 		{
 			mData = uiData as UITopSubPanelData ?? new UITopSubPanelData();
 			BtnShop.gameObject.SetActiveOptimize(false);
+			BtnLevelUp.gameObject.SetActiveOptimize(false);
 			bool isIphoneX=WJUtils.IsIphoneXSeries();
 			Transform offset = transform.Find("Offset");
 			offset.LocalPositionY(isIphoneX ? -150 : 0);
@@ -36,7 +37,7 @@ namespace QFramework
 					return;
 				}
 				
-				EventMgr.Notify((int) EnumEvent.PlayerMoneyNumChange);
+				EventMgr.Notify((int) EventEnum.OnCoinChanged);
 				BtnLevelUp.gameObject.SetActive(false);
 				BtnLevelUp.transform.parent.Find("Bg").gameObject.SetActiveOptimize(true);
 				UILevelUpPanelData levelupPanel=new UILevelUpPanelData();
@@ -50,10 +51,10 @@ namespace QFramework
 			{
 				UIMgr.OpenPanel<UIWelfarePanel>(UILevel.Common);
 			});
-			EventMgr.Register((int) EnumEvent.PlayerMoneyNumChange, OnCoinChanged);
-			EventMgr.Register<string>((int) EnumEvent.NextGuideContent, OnGuideNext);
-			EventMgr.Register((int) EnumEvent.PlayerLevelChange, OnLevelUp);
-			EventMgr.Register<int,int>((int) EnumEvent.ShowVFX, OnShowMoneyVFX);
+			EventMgr.Register((int) EventEnum.OnCoinChanged, OnCoinChanged);
+			EventMgr.Register<string>((int) EventEnum.OnGuideNext, OnGuideNext);
+			EventMgr.Register((int) EventEnum.PlayerLevelChange, OnLevelUp);
+			EventMgr.Register<int,int>((int) EventEnum.OpenPanel, OnShowMoneyVFX);
 		}
 
 		private void OnShowMoneyVFX(int moneyType,int moneyNum)
@@ -150,10 +151,10 @@ namespace QFramework
 
 		protected override void OnClose()
 		{
-			EventMgr.Unregister((int) EnumEvent.PlayerMoneyNumChange, OnCoinChanged);
-			EventMgr.Unregister<string>((int) EnumEvent.NextGuideContent, OnGuideNext);
-			EventMgr.Unregister((int) EnumEvent.PlayerLevelChange, OnLevelUp);
-			EventMgr.Unregister<int,int>((int) EnumEvent.ShowVFX, OnShowMoneyVFX);
+			EventMgr.Unregister((int) EventEnum.OnCoinChanged, OnCoinChanged);
+			EventMgr.Unregister<string>((int) EventEnum.OnGuideNext, OnGuideNext);
+			EventMgr.Unregister((int) EventEnum.PlayerLevelChange, OnLevelUp);
+			EventMgr.Unregister<int,int>((int) EventEnum.OpenPanel, OnShowMoneyVFX);
 		}
 	}
 }

@@ -65,17 +65,17 @@ namespace QFramework
 	        BtnGet.onClick.AddListener(() =>
 	        {
 		        AddCoinAndClose();
-		        RenveVanHelper.Track("levelUp",BaseSingleton<UserDataManager>.instance.CumulativeTime,1);
+		        MagicTavernHelper.Track("levelUp",BaseSingleton<UserDataManager>.instance.CumulativeTime,1);
 	        });
 	        BtnGetAD.onClick.AddListener(() =>
 	        {
-		        RenveVanHelper.Track("levelUp",BaseSingleton<UserDataManager>.instance.CumulativeTime,2);
+		        MagicTavernHelper.Track("levelUp",BaseSingleton<UserDataManager>.instance.CumulativeTime,2);
 		        AdsManager.ShowRewardAds(ERewardVideoType.GetAdsRewardInLevelUp,success =>
 		        {
 			        if (success)
 			        {
 				        AddCoinAndClose(true);
-				        RenveVanHelper.Track("levelUp",BaseSingleton<UserDataManager>.instance.CumulativeTime,3);
+				        MagicTavernHelper.Track("levelUp",BaseSingleton<UserDataManager>.instance.CumulativeTime,3);
 			        }
 		        });
 	        });
@@ -85,7 +85,7 @@ namespace QFramework
         {
 	        BaseSingleton<CoinManager>.instance.AddCoin(levelConfig.levelreward*(isAd?mulAD:1));
 	        CloseSelf();
-	        EventMgr.Notify(EventsData.HideUITipHandler,1,0);
+	        EventMgr.Notify((int)EventEnum.HideUITipHandler,1,0);
 	        BaseSingleton<UserDataManager>.instance.AfterLevelUp();
         }
 
@@ -106,7 +106,7 @@ namespace QFramework
 			{
 				Timer.DelayCallBack(0.1f, _ =>
 				{
-					EventMgr.Notify(EventsData.OnFlickAndSwerveTutorialHandler);
+					EventMgr.Notify((int)EventEnum.OnFlickAndSwerveTutorialHandler);
 				});
 			}
 		}

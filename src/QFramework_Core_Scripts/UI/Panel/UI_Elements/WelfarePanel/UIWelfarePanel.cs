@@ -52,7 +52,7 @@ namespace QFramework
             {
                 CloseSelf();
                 BaseSingleton<UserDataManager>.instance.WelfareCDTime = CDTime;
-                EventMgr.Notify((int)EnumEvent.RefreshGameCoinRain);
+                EventMgr.Notify((int)EventEnum.RefreshGameCoinRain);
                 RandomGift();
             }
         }

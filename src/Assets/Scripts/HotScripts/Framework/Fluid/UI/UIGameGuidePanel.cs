@@ -80,7 +80,7 @@ namespace QFramework
                         if (!AbTest.IsDifferentiation()) break;
                         Timer.DelayCallBack(0.2f,(object[] _) =>
                         {
-                            EventMgr.Notify(EventID.NotifyGuide,"10");
+                            EventMgr.Notify((int)EventEnum.OnGuideNext,"10");
                         });
                         MagicTavernHelper.Track("newGuide", curGuideKey, 1);
                         break;

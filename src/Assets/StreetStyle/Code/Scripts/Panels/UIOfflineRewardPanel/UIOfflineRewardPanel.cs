@@ -56,7 +56,7 @@ namespace QFramework
 				m_gotCoin = BaseSingleton<CardManager>.instance.GetOfflineRewardByTime(seconds);
 				m_gotExp = BaseSingleton<CardManager>.instance.GetOfflineExpByTime(seconds);
 				TextGetCoin.text = UnitConversion.StringDisplay(m_gotCoin.GetValue());
-				RenveVanHelper.Track("offlineRevenue", 0, seconds);
+				MagicTavernHelper.Track("offlineRevenue", 0, seconds);
 				FlushBtn();
 			}
 			else
@@ -79,26 +79,26 @@ namespace QFramework
             {
 	            if (BaseSingleton<UserDataManager>.instance.Gem >= 20)
 	            {
+		            BaseSingleton<UserDataManager>.instance.Gem -= 20;
+		            FlushBtn();
 		            CloseAndGetCoin(2);
 		            
 		            OpenSignInPanel();
 		            
-		            BaseSingleton<UserDataManager>.instance.Gem -= 20;
-		            FlushBtn();
-		            RenveVanHelper.Track("useDiamond", 20, 3, BaseSingleton<UserDataManager>.instance.CumulativeTime);
+		            MagicTavernHelper.Track("useDiamond", 20, 3, BaseSingleton<UserDataManager>.instance.CumulativeTime);
 	            }
             });
             
             BtnGetAD.onClick.AddListener(() =>
             {
-	            RenveVanHelper.Track("offlineRevenue", 2, seconds);
+	            MagicTavernHelper.Track("offlineRevenue", 2, seconds);
 	            AdsManager.ShowRewardAds(ERewardVideoType.GetAdsRewardInOffline, (success) =>
 	            {
 		            if (success)
 		            {
 			            CloseAndGetCoin(3);
 			            
-			            RenveVanHelper.Track("offlineRevenue", 3, seconds);
+			            MagicTavernHelper.Track("offlineRevenue", 3, seconds);
 			            
 			            OpenSignInPanel();
 		            }
@@ -136,8 +136,8 @@ namespace QFramework
 	        BaseSingleton<UserDataManager>.instance.AddExp(m_gotExp, false);
             BaseSingleton<CoinManager>.instance.AddCoin(m_gotCoin * new BigDecimal(mul.ToString()), false);
 
-            if (mul == 1) RenveVanHelper.Track("offlineRevenue", 1, seconds);
-            else if (mul == 2) RenveVanHelper.Track("offlineRevenue", 4, seconds);
+            if (mul == 1) MagicTavernHelper.Track("offlineRevenue", 1, seconds);
+            else if (mul == 2) MagicTavernHelper.Track("offlineRevenue", 4, seconds);
             
             CloseSelf();
         }

@@ -34,6 +34,7 @@ namespace QFramework
 		{
 			mData = uiData as UISettingPanelData ?? new UISettingPanelData();
 			Debug.gameObject.SetActive(GameGate.isDebug);
+			DropdownOn.gameObject.SetActive(false);
 		}
 
 		protected override void OnOpen(IUIData uiData)
