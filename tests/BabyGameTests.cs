@@ -10,7 +10,7 @@ public class BabyGameTests : GameTest
 	/// </summary>
 	void BeginGame()
 	{
-		StartGame();
+		StartPlaying();
 		UIMgr.OpenPanel<UIBabyGamePanel>(UILevel.Forward);
 		Tap("UIBabyGamePanel/TextBegin");
 	}

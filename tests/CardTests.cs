@@ -139,7 +139,7 @@ public class CardTests : GameTest
 	[Fact]
 	public void RidesAndIncomeEarnWithTheRevenueAndExpBuffs()
 	{
-		StartGame();
+		StartPlaying();
 		UserDataManager.instance.Cards.Add(new CardStruct { Id = 101, Level = 2, Chip_1 = 2, Chip_2 = 2, Chip_3 = 2, Chip_4 = 2 });
 		UserDataManager.instance.Cards.Add(new CardStruct { Id = 103, Level = 1, Chip_1 = 1, Chip_2 = 1, Chip_3 = 1, Chip_4 = 1 });
 		UserDataManager.instance.Cards.Add(new CardStruct { Id = 102, Level = 20 });
@@ -149,7 +149,7 @@ public class CardTests : GameTest
 		EngineHost.Run(60);
 
 		Assert.True(UserDataManager.instance.GoneCustomerCount >= 2);
-		Assert.Equal(new BigDecimal((UserDataManager.instance.GoneCustomerCount * gain).ToString()), UserDataManager.instance.TotalCoin);
+		Assert.Equal(new BigDecimal((MissionTemplate.Tem(1).start_up_golden + UserDataManager.instance.GoneCustomerCount * gain).ToString()), UserDataManager.instance.TotalCoin);
 		Assert.Equal(config.carriernum * gain / config.speed, CardManager.instance.GetIncomeSec());
 
 		UserDataManager.instance.Main_carrierNum_lv = 3;

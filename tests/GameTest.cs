@@ -47,6 +47,15 @@ public abstract class GameTest : IDisposable
 		EngineHost.Frame();
 	}
 
+	/// <summary>
+	/// Starts the game and takes guide step 1 (the initial fund), after which time runs.
+	/// </summary>
+	protected void StartPlaying()
+	{
+		StartGame();
+		Tap("UIGameGuidePanel/BtnNext");
+	}
+
 	protected static Transform Node(string path)
 	{
 		Transform node = UIMgr.Root.transform.Find(path);
