@@ -288,7 +288,7 @@ namespace QFramework
 			EventMgr.Register((int)EventEnum.FlushBabyGame, FlushBabyGame);
 			EventMgr.Register((int)EventEnum.OnCreateNewSkill, OnCreateNewSkill);
 			EventMgr.Register((int)EventEnum.FlushSignIn, OnFlusSignInRed);
-			LocalizationManager.OnLocalize += OnLocalize;
+			Localization.OnLocalize += OnLocalize;
 		}
 
 		void OnCreateNewSkill()

@@ -3,6 +3,10 @@ using UnityEngine.UI;
 
 namespace QFramework
 {
+	public class UITaskPanelData : UIPanelData
+	{
+	}
+
 	public partial class UITaskPanel
 	{
 		[SerializeField]

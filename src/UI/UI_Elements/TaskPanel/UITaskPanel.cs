@@ -18,7 +18,7 @@ namespace QFramework
         protected override void OnInit(IUIData uiData = null)
         {
             mData = uiData as UITaskPanelData ?? new UITaskPanelData();
-            EventMgr.Register<string>((int)EnumEvent.NextGuideContent, OnGuideNext);
+            EventMgr.Register<string>((int)EventEnum.OnGuideNext, OnGuideNext);
         }
 
         private void OnGuideNext(string guideKey)
@@ -159,7 +159,7 @@ namespace QFramework
                     BaseSingleton<TaskManager>.instance.TaskGetReward(key);
                     if (config.reward == 2)
                     {
-                        EventMgr.Notify((int)EnumEvent.ShowVFX, 1, 0);
+                        EventMgr.Notify((int)EventEnum.OpenPanel, 1, 0);
                         BaseSingleton<CoinManager>.instance.AddCoin(config.value);
                     }
                     else
@@ -195,7 +195,7 @@ namespace QFramework
         protected override void OnClose()
         {
             BaseSingleton<TaskManager>.instance.CheckRed();
-            EventMgr.Unregister<string>((int)EnumEvent.NextGuideContent, OnGuideNext);
+            EventMgr.Unregister<string>((int)EventEnum.OnGuideNext, OnGuideNext);
         }
     }
 }

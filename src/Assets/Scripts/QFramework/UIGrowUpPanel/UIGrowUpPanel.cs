@@ -29,7 +29,7 @@ namespace QFramework
 				{
 					Timer.DelayCallBack(0.2f,_ =>
 					{
-						EventMgr.Notify(EventName.StartNewGuide,"5.1");
+						EventMgr.Notify((int)EventEnum.OnGuideNext,"5.1");
 					});
 				}
 			}
@@ -40,7 +40,7 @@ namespace QFramework
 				MagicTavernHelper.Track("newGuide",7,1);
 				Timer.DelayCallBack(0.2f,_ =>
 				{
-					EventMgr.Notify(EventName.StartNewGuide,"6.1");
+					EventMgr.Notify((int)EventEnum.OnGuideNext,"6.1");
 				});
 			}
 		}
@@ -61,13 +61,13 @@ namespace QFramework
 				{
 					Timer.DelayCallBack(0.2f,_ =>
 					{
-						EventMgr.Notify(EventName.StartNewGuide,"5.3");
+						EventMgr.Notify((int)EventEnum.OnGuideNext,"5.3");
 					});
 				}
 				
 				if (isGuide)
 				{
-					EventMgr.Notify(EventName.StartNewGuide,"8");
+					EventMgr.Notify((int)EventEnum.OnGuideNext,"8");
 				}
 			});
 			
@@ -129,8 +129,8 @@ namespace QFramework
 				}
 			});
 			
-			EventMgr.Register(EventName.LvUpCoinChanged,OnCoinChanged);
-			EventMgr.Register<string>(EventName.StartNewGuide,OnGuideNext);
+			EventMgr.Register((int)EventEnum.OnCoinChanged,OnCoinChanged);
+			EventMgr.Register<string>((int)EventEnum.OnGuideNext,OnGuideNext);
 		}
 		
 		void OnCoinChanged()
@@ -271,7 +271,7 @@ namespace QFramework
 		{
 			UIMgr.ClosePanel<UIGameGuidePanel>();
 			BtnGrow3_getCoin.onClick.RemoveListener(Guide6OnClickB);
-			EventMgr.Notify(EventName.StartNewGuide,"6.2");
+			EventMgr.Notify((int)EventEnum.OnGuideNext,"6.2");
 		}
 		void Guide6OnClickA()
 		{
@@ -390,8 +390,8 @@ namespace QFramework
 		}
 		protected override void OnClose()
 		{
-			EventMgr.Unregister(EventName.LvUpCoinChanged,OnCoinChanged);
-			EventMgr.Unregister<string>(EventName.StartNewGuide,OnGuideNext);
+			EventMgr.Unregister((int)EventEnum.OnCoinChanged,OnCoinChanged);
+			EventMgr.Unregister<string>((int)EventEnum.OnGuideNext,OnGuideNext);
 		}
 	}
 }

@@ -80,7 +80,7 @@ namespace QFramework
                     eggData.source = 2;
                     UIMgr.OpenPanel<UIEggPanel>(UILevel.Forward,eggData);
                     UserDataManager.instance.lottery10 = 9;
-                    EventMgr.Notify<bool>(EventID.NotifyShowGiftAnim, false);
+                    EventMgr.Notify<bool>((int)EventEnum.NotifyShowGiftAnim, false);
                     FlushBtn();
                 }
             });
@@ -88,9 +88,9 @@ namespace QFramework
             {
                 UIMgr.OpenPanel<UICardPanel>();
             });
-            EventMgr.Register<bool>(EventID.NotifyNewCardForRed, OnFlushCardRed);
-            EventMgr.Register<string>(EventID.NotifyGuide, OnGuideNext);
-            EventMgr.Register<bool>(EventID.NotifyShowGiftAnim, OnShowingTenGift);
+            EventMgr.Register<bool>((int)EventEnum.FlushCardRed, OnFlushCardRed);
+            EventMgr.Register<string>((int)EventEnum.OnGuideNext, OnGuideNext);
+            EventMgr.Register<bool>((int)EventEnum.NotifyShowGiftAnim, OnShowingTenGift);
         }
 
         private void OnShowingTenGift(bool bo)
@@ -98,11 +98,11 @@ namespace QFramework
             transform.Find("Offset").gameObject.SetActive(bo);
             if (bo==false)
             {
-                UIManager.Instance.HideUI<UITopSubPanel>();
+                UIMgr.HidePanel<UITopSubPanel>();
             }
             else
             {
-                UIManager.Instance.ShowUI<UITopSubPanel>();
+                UIMgr.ShowPanel<UITopSubPanel>();
             }
         }
         private void OnGuideNext(string guideKey)
@@ -130,7 +130,7 @@ namespace QFramework
         {
             UIMgr.ClosePanel<UIGameGuidePanel>();
             BtnGetOneFree.onClick.RemoveListener(Guide8OnClick);
-            EventMgr.Notify(EventID.NotifyGuide, "9");
+            EventMgr.Notify((int)EventEnum.OnGuideNext, "9");
         }
 
         private void OnFlushCardRed(bool bo)
@@ -152,14 +152,14 @@ namespace QFramework
 		}
 		protected override void OnClose()
         {
-            EventMgr.Unregister<bool>(EventID.NotifyNewCardForRed, OnFlushCardRed);
-            EventMgr.Unregister<string>(EventID.NotifyGuide, OnGuideNext);
-            EventMgr.Unregister<bool>(EventID.NotifyShowGiftAnim, OnShowingTenGift);
+            EventMgr.Unregister<bool>((int)EventEnum.FlushCardRed, OnFlushCardRed);
+            EventMgr.Unregister<string>((int)EventEnum.OnGuideNext, OnGuideNext);
+            EventMgr.Unregister<bool>((int)EventEnum.NotifyShowGiftAnim, OnShowingTenGift);
             if (isGuide)
             {
                 Timer.DelayCallBack(0.2f, (object[] _) =>
                 {
-                    EventMgr.Notify(EventID.NotifyGuide, "10");
+                    EventMgr.Notify((int)EventEnum.OnGuideNext, "10");
                 });
                 MagicTavernHelper.Track("newGuide", 9, 1);
             }

@@ -30,7 +30,7 @@ namespace QFramework
             Common.PlaySoundEffect("Common:sound_eggmachine_get");
             UserDataManager.instance.CumulativeOpenEggNum++;
             MagicTavernHelper.Track("gashapon", UserDataManager.instance.CumulativeOpenEggNum, mData.source,mData.cardKey);
-            EventMgr.Notify<bool>(EventID.NotifyNewCardForRed, true);
+            EventMgr.Notify<bool>((int)EventEnum.FlushCardRed, true);
             UserDataManager.instance.SaveUserData();
         }
 
@@ -98,7 +98,7 @@ namespace QFramework
             }
             if (cardIsCollect)
             {
-                EventMgr.Notify(EventID.NotifyFlushCardInfo);
+                EventMgr.Notify((int)EventEnum.NotifyFlushCardInfo);
                 MagicTavernHelper.Track("illustration", UserDataManager.instance.CumulativeTime, cardKey);
                 //开始检查动画，等抽到卡动画结束
                 Timer.AddTimer(1f, false, 1, "cardIsCollect", (object[] _) => 
@@ -154,7 +154,7 @@ namespace QFramework
                         UserDataManager.instance.lottery10--;
                         if (UserDataManager.instance.lottery10 == 0)
                         {
-                            EventMgr.Notify<bool>(EventID.NotifyShowGiftAnim, true);
+                            EventMgr.Notify<bool>((int)EventEnum.NotifyShowGiftAnim, true);
                         }
                         string iconPath = CardManager.instance.GetCustomerCardWithLottery();
                         string[] para = iconPath.Split(new char[] { '_' });
