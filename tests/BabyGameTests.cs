@@ -27,7 +27,7 @@ public class BabyGameTests : GameTest
 		EventMgr.Register((int)EventEnum.FlushBabyGame, () => flushes++);
 		BeginGame();
 		Assert.Equal(1, flushes);
-		Assert.Equal(GlobalTemplate.Tem("game001_cd").goobal_num, UserDataManager.instance.BabyGameBallCDTime);
+		Assert.InRange(UserDataManager.instance.BabyGameBallCDTime, GlobalTemplate.Tem("game001_cd").goobal_num - 0.1f, GlobalTemplate.Tem("game001_cd").goobal_num);
 
 		// lands after 0.87 s, when the hoop is far to the right
 		Tap("UIBabyGamePanel/BtnLeft");

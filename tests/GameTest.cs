@@ -31,6 +31,7 @@ public abstract class GameTest : IDisposable
 		EngineHost.Reset();
 		Assembly game = typeof(GameGate).Assembly;
 		((IDictionary)typeof(EventMgr).GetField("msHandlers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
+		typeof(Localization).GetField("OnLocalize", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 		foreach (Type type in game.GetTypes().Where(t => t.BaseType != null && t.BaseType.IsGenericType && t.BaseType.GetGenericTypeDefinition() == typeof(BaseSingleton<>)))
 		{
 			type.BaseType.GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);

@@ -225,6 +225,10 @@ namespace QFramework
 				}
 			});
 
+			BtnGrowUp.onClick.AddListener(() =>
+			{
+				UIMgr.OpenPanel<UIGrowUpPanel>();
+			});
 			BtnMission.onClick.AddListener(() =>
 			{
 				UIMgr.OpenPanel<UIMapPanel>();

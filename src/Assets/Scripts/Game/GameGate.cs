@@ -15,6 +15,7 @@ public class GameGate : MonoBehaviour
 		TaskManager.instance.Init();
 		new GameObject("MainLine").AddComponent<MainLine>();
 		UIMgr.OpenPanel<UIHudPanel>(UILevel.Bg);
+		UIMgr.OpenPanel<UIMainPanel>(UILevel.Bg);
 		UIMgr.OpenPanel<UITopSubPanel>(UILevel.Bg);
 		if (UserDataManager.instance.LastLeaveDate != DateTime.MinValue)
 		{
