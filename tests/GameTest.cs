@@ -57,6 +57,20 @@ public abstract class GameTest : IDisposable
 		Tap("UIGameGuidePanel/BtnNext");
 	}
 
+	/// <summary>
+	/// Lets game time pass until done, ten minutes at most.
+	/// </summary>
+	protected static void RunUntil(Func<bool> done)
+	{
+		for (int i = 0; i < 30 * 600 && !done(); i++)
+		{
+			EngineHost.Frame();
+		}
+		Assert.True(done());
+	}
+
+	protected static bool Shown(string path) => Node(path).gameObject.activeInHierarchy;
+
 	protected static Transform Node(string path)
 	{
 		Transform node = UIMgr.Root.transform.Find(path);

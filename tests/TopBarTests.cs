@@ -5,17 +5,6 @@ using Xunit;
 
 public class TopBarTests : GameTest
 {
-	static void RunUntil(Func<bool> done)
-	{
-		for (int i = 0; i < 30 * 600 && !done(); i++)
-		{
-			EngineHost.Frame();
-		}
-		Assert.True(done());
-	}
-
-	static bool Shown(string path) => Node(path).gameObject.activeInHierarchy;
-
 	[Fact]
 	public void NewPlayerGetsTheInitialFundAfterGuideStepOne()
 	{
