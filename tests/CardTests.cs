@@ -146,11 +146,12 @@ public class CardTests : GameTest
 		MainTemplate config = MainTemplate.Tem("1001");
 		int gain = (int)(config.price * 12 / 10);
 
+		BigDecimal coins = UserDataManager.instance.TotalCoin;
 		EngineHost.Run(60);
 
 		Assert.True(UserDataManager.instance.GoneCustomerCount >= 2);
-		Assert.Equal(new BigDecimal((MissionTemplate.Tem(1).start_up_golden + UserDataManager.instance.GoneCustomerCount * gain).ToString()), UserDataManager.instance.TotalCoin);
-		Assert.Equal(config.carriernum * gain / config.speed, CardManager.instance.GetIncomeSec());
+		Assert.Equal(coins + new BigDecimal((UserDataManager.instance.GoneCustomerCount * gain).ToString()), UserDataManager.instance.TotalCoin);
+		Assert.Equal(MainTemplate.Tem("1002").carriernum * gain / config.speed, CardManager.instance.GetIncomeSec());
 
 		UserDataManager.instance.Main_carrierNum_lv = 3;
 		UserDataManager.instance.Main_income_lv = 5;

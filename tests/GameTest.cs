@@ -49,12 +49,16 @@ public abstract class GameTest : IDisposable
 	}
 
 	/// <summary>
-	/// Starts the game and takes guide step 1 (the initial fund), after which time runs.
+	/// Starts a new player's game and takes the guide's first steps, as a player does: step 1 (the initial fund,
+	/// after which time runs) and step 2 (a second carrier).
 	/// </summary>
 	protected void StartPlaying()
 	{
 		StartGame();
 		Tap("UIGameGuidePanel/BtnNext");
+		EngineHost.Run(0.2f);
+		Tap("UIMainPanel/BtnAddQuantity");
+		Assert.Null(UIMgr.GetPanel<UIGameGuidePanel>());
 	}
 
 	/// <summary>

@@ -8,8 +8,11 @@ public class MainScreenTests : GameTest
 	[Fact]
 	public void EachMainLineUpgradePaysAndRaisesItsLevelButNotWithoutCoins()
 	{
-		StartPlaying();
+		StartGame();
+		Tap("UIGameGuidePanel/BtnNext");
+		EngineHost.Run(0.2f);
 		Tap("UIMainPanel/BtnAddQuantity");
+		Assert.Null(UIMgr.GetPanel<UIGameGuidePanel>());
 		Tap("UIMainPanel/BtnIncreaseIncome");
 		Tap("UIMainPanel/BtnIncreaseSpeed");
 		UserDataManager data = UserDataManager.instance;
@@ -28,13 +31,15 @@ public class MainScreenTests : GameTest
 	}
 
 	/// <summary>
-	/// Levels the new player up to level 2 through the top bar.
+	/// Levels the new player up to level 2 through the top bar, past guide step 3 on the level-up button.
 	/// </summary>
 	void ReachLevelTwo()
 	{
 		StartPlaying();
 		RunUntil(() => Shown("UITopSubPanel/BtnLevelUp"));
+		Assert.Equal(Localization.Get("3003"), TextOf("UIGameGuidePanel/Frame/LocalTextInfo"));
 		Tap("UITopSubPanel/BtnLevelUp");
+		Assert.Null(UIMgr.GetPanel<UIGameGuidePanel>());
 		EngineHost.Run(1.1f);
 		Tap("UILevelUpPanel/BtnGet");
 	}

@@ -13,20 +13,21 @@ public class StartTests : GameTest
 		Assert.Equal(1, UserDataManager.instance.CurMissionId);
 		Assert.Equal(1, UserDataManager.instance.Level);
 
+		BigDecimal coins = UserDataManager.instance.TotalCoin;
 		EngineHost.Run(60);
 
 		int rides = UserDataManager.instance.GoneCustomerCount;
 		Assert.True(rides >= 2);
 		MainTemplate config = MainTemplate.Tem("1001");
-		int coins = MissionTemplate.Tem(1).start_up_golden + rides * (int)config.price;
-		Assert.Equal(new BigDecimal(coins.ToString()), UserDataManager.instance.TotalCoin);
+		coins += new BigDecimal((rides * (int)config.price).ToString());
+		Assert.Equal(coins, UserDataManager.instance.TotalCoin);
 		Transform numbers = Node("UIHudPanel/ParentNumber");
 		Assert.Contains(Enumerable.Range(0, numbers.childCount).Select(i => numbers.GetChild(i).GetComponent<Text>().text), t => t == "+" + (int)config.price);
 
 		EngineHost.Quit();
 		Restart();
 		StartGame();
-		Assert.Equal(new BigDecimal(coins.ToString()), UserDataManager.instance.TotalCoin);
+		Assert.Equal(coins, UserDataManager.instance.TotalCoin);
 		Assert.Equal(rides, UserDataManager.instance.GoneCustomerCount);
 	}
 }

@@ -333,9 +333,22 @@ namespace QFramework
 					CreateNewSkill(3);
 				});
 			}
+			if (level == GlobalTemplate.Tem("bar_lock_level").goobal_num)
+			{
+				EventMgr.Notify<string>((int)EventEnum.OnGuideNext, "5");
+			}
 			if (level == GlobalTemplate.Tem("task_lock_level").goobal_num)
 			{
 				TaskManager.instance.CheckRed();
+				EventMgr.Notify<string>((int)EventEnum.OnGuideNext, "6");
+			}
+			if (level == GlobalTemplate.Tem("lannes_lock_level").goobal_num)
+			{
+				EventMgr.Notify<string>((int)EventEnum.OnGuideNext, "7");
+			}
+			if (level == GlobalTemplate.Tem("mission_lock_level").goobal_num)
+			{
+				EventMgr.Notify<string>((int)EventEnum.OnGuideNext, "11");
 			}
 			FlushWelfare();
 			FlushBabyGame();

@@ -76,11 +76,16 @@ namespace QFramework
 		{
 
 			int levelMax = MissionTemplate.Tem(BaseSingleton<UserDataManager>.instance.CurMissionId).level_max;
+			bool isFirstLevelUp = BaseSingleton<UserDataManager>.instance.Level == 1 && !BtnLevelUp.gameObject.activeSelf;
 			BtnLevelUp.gameObject.SetActive(BaseSingleton<UserDataManager>.instance.Level < levelMax);
 			BtnLevelUp.transform.parent.Find("Bg").gameObject.SetActiveOptimize(
 				BaseSingleton<UserDataManager>.instance.Level >= levelMax);
 
 			BtnShop.gameObject.SetActiveOptimize(false);
+			if (isFirstLevelUp)
+			{
+				EventMgr.Notify((int)EventEnum.OnGuideNext,"3");
+			}
 		}
 		
 		private void OnCoinChanged()

@@ -254,6 +254,7 @@ namespace QFramework
 		{
 			UIMgr.ClosePanel<UIGameGuidePanel>();
 			BtnGrow1_lineupNum.onClick.RemoveListener(Guide5OnClick);
+			EventMgr.Notify((int)EventEnum.OnGuideNext,"5.2");
 		}
 		
 		void Guide52OnClick()

@@ -75,6 +75,10 @@ namespace QFramework
                         Time.timeScale = 1;
                         CoinManager.instance.AddCoin(MissionTemplate.Tem(UserDataManager.instance.CurMissionId).start_up_golden, false);
                         MagicTavernHelper.Track("newGuide", curGuideKey, 1);
+                        Timer.DelayCallBack(0.2f,(object[] _) =>
+                        {
+                            EventMgr.Notify((int)EventEnum.OnGuideNext,"2");
+                        });
                         break;
                     case 9:
                         if (!AbTest.IsDifferentiation()) break;
