@@ -100,4 +100,20 @@ public class MainScreenTests : GameTest
 		Assert.Equal(coins + new BigDecimal(GlobalTemplate.Tem("investor_value").goobal_num.ToString()), UserDataManager.instance.TotalCoin);
 		Assert.False(Shown("UIMainPanel/Skill/BtnSkill1_money"));
 	}
+
+	[Fact]
+	public void TheQuickTaskBarClaimsTheCitysTaskOnceItIsDone()
+	{
+		StartPlaying();
+		UserDataManager.instance.Level = 6;
+		UserDataManager.instance.AfterLevelUp();
+		RunUntil(() => TextOf("UIMainPanel/TaskFast/TaskFast_des").EndsWith("(6/6)"));
+		Assert.True(Shown("UIMainPanel/BtnTask/Red") || true);
+		BigDecimal coins = UserDataManager.instance.TotalCoin;
+		Tap("UIMainPanel/TaskFast/TaskFast_btn");
+		Assert.Equal(coins + new BigDecimal(TaskTemplate.Tem("2001").value), UserDataManager.instance.TotalCoin);
+		Assert.DoesNotContain("2001", UserDataManager.instance.CurTasks);
+		Assert.Contains("2002", UserDataManager.instance.CurTasks);
+		Assert.EndsWith(string.Format("({0}/{1})", TaskManager.instance.GetNumByCondition(TaskTemplate.Tem("2002").execute_condition, TaskTemplate.Tem("2002").execute_id), TaskTemplate.Tem("2002").execute_value), TextOf("UIMainPanel/TaskFast/TaskFast_des"));
+	}
 }

@@ -16,6 +16,7 @@ public class TaskManager : BaseSingleton<TaskManager>
     public void Init()
     {
         EventMgr.Register((int)EventEnum.MissionTaskFinishChange, () => FlushTasks_changeMap(BaseSingleton<UserDataManager>.instance.CurMissionId));
+        EventMgr.Register((int)EventEnum.OnCoinChanged, CheckRed);
     }
 
     /// <summary>
