@@ -25,6 +25,9 @@ public class GameGate : MonoBehaviour
 			Time.timeScale = 0;
 			UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, new UIGameGuidePanelData { guideKey = 1, isShowNextBtn = true });
 		}
+		GameObject egg = new GameObject("Egg");
+		egg.tag = "egg";
+		egg.AddComponent<Animator>();
 	}
 
 	void OnApplicationQuit()

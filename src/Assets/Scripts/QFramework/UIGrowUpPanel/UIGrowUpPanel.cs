@@ -287,22 +287,22 @@ namespace QFramework
 		{
 			//当前数值
 			TextGrow1_lineupNum.text = string.Format("{0}",BaseSingleton<UserDataManager>.instance.GetlineCount(false));
-			TextGrow2_lineupRate.text = string.Format("{0}%",BaseSingleton<UserDataManager>.instance.GetlineRate(false)*100);
+			TextGrow2_lineupRate.text = string.Format("{0:G7}%",BaseSingleton<UserDataManager>.instance.GetlineRate(false)*100);
 			TextGrow3_getCoin.text = string.Format("{0}",BaseSingleton<UserDataManager>.instance.GetBeverageIncome(false));
-			TextGrow4_customSpeed.text = string.Format("{0}%",BaseSingleton<UserDataManager>.instance.GetMinorSpeed(false)*100);
-			TextGrow5_customEarn.text = string.Format("{0}%",BaseSingleton<UserDataManager>.instance.GetBeverageIncomeRise(false)*100);
+			TextGrow4_customSpeed.text = string.Format("{0:G7}%",BaseSingleton<UserDataManager>.instance.GetMinorSpeed(false)*100);
+			TextGrow5_customEarn.text = string.Format("{0:G7}%",BaseSingleton<UserDataManager>.instance.GetBeverageIncomeRise(false)*100);
             
 			//下次数值
 			TextGrow1_lineupNum.transform.Find("TextGrow1_lineupNumNext").GetComponent<LocalizationText>().text 
 				= IsLvMax_LineupNum() ?  "MAX" : BaseSingleton<UserDataManager>.instance.GetlineCount(true).ToString();
 			TextGrow2_lineupRate.transform.Find("TextGrow1_lineupNumNext").GetComponent<LocalizationText>().text 
-				= IsLvMax_LineupRate() ?  "MAX" : string.Format("{0}%",BaseSingleton<UserDataManager>.instance.GetlineRate(true)*100);
+				= IsLvMax_LineupRate() ?  "MAX" : string.Format("{0:G7}%",BaseSingleton<UserDataManager>.instance.GetlineRate(true)*100);
 			TextGrow3_getCoin.transform.Find("TextGrow1_lineupNumNext").GetComponent<LocalizationText>().text 
 				= IsLvMax_Beverage() ?  "MAX" : BaseSingleton<UserDataManager>.instance.GetBeverageIncome(true).ToString();
 			TextGrow4_customSpeed.transform.Find("TextGrow1_lineupNumNext").GetComponent<LocalizationText>().text 
-				= IsLvMax_MinorSpeed() ?  "MAX" : string.Format("{0}%",BaseSingleton<UserDataManager>.instance.GetMinorSpeed(true)*100);
+				= IsLvMax_MinorSpeed() ?  "MAX" : string.Format("{0:G7}%",BaseSingleton<UserDataManager>.instance.GetMinorSpeed(true)*100);
 			TextGrow5_customEarn.transform.Find("TextGrow1_lineupNumNext").GetComponent<LocalizationText>().text 
-				= IsLvMax_MinorIncome() ?  "MAX" : string.Format("{0}%",BaseSingleton<UserDataManager>.instance.GetBeverageIncomeRise(true)*100);
+				= IsLvMax_MinorIncome() ?  "MAX" : string.Format("{0:G7}%",BaseSingleton<UserDataManager>.instance.GetBeverageIncomeRise(true)*100);
             
 			//升级需要的金币
 			TextNeedCoin1.text = IsLvMax_LineupNum() ? "MAX" : UnitConversion.StringDisplay(BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_lineCount).GetValue());
