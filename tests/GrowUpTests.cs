@@ -22,7 +22,8 @@ public class GrowUpTests : GameTest
 		Tap("UIGrowUpPanel/Grow1/BtnGrow1_lineupNum");
 
 		Assert.Equal(1, data.Minor_lineCount_lv);
-		Assert.Null(UIMgr.GetPanel<UIGameGuidePanel>());
+		// guide step 5.2 follows: the close button
+		Assert.Same(Node("UIGrowUpPanel/BtnClose").GetComponent<UnityEngine.UI.Image>(), UIMgr.GetPanel<UIGameGuidePanel>().mData.targetBtn);
 		Assert.True(data.IsOpenRailing);
 		Assert.Equal((long.Parse(coins) - long.Parse(cost)).ToString(), data.TotalCoin.GetValue());
 		Assert.Equal("LV.1", TextOf("UIGrowUpPanel/Grow1/lvText1"));
