@@ -37,6 +37,9 @@ public abstract class GameTest : IDisposable
 			type.BaseType.GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 		}
 		GameGate.isDebug = false;
+		AbTest.Group = "A";
+		RewardVideoService.IsReady = true;
+		BillingService.Paid = false;
 	}
 
 	/// <summary>

@@ -108,12 +108,69 @@ public class MainScreenTests : GameTest
 		UserDataManager.instance.Level = 6;
 		UserDataManager.instance.AfterLevelUp();
 		RunUntil(() => TextOf("UIMainPanel/TaskFast/TaskFast_des").EndsWith("(6/6)"));
-		Assert.True(Shown("UIMainPanel/BtnTask/Red") || true);
 		BigDecimal coins = UserDataManager.instance.TotalCoin;
 		Tap("UIMainPanel/TaskFast/TaskFast_btn");
 		Assert.Equal(coins + new BigDecimal(TaskTemplate.Tem("2001").value), UserDataManager.instance.TotalCoin);
 		Assert.DoesNotContain("2001", UserDataManager.instance.CurTasks);
 		Assert.Contains("2002", UserDataManager.instance.CurTasks);
 		Assert.EndsWith(string.Format("({0}/{1})", TaskManager.instance.GetNumByCondition(TaskTemplate.Tem("2002").execute_condition, TaskTemplate.Tem("2002").execute_id), TaskTemplate.Tem("2002").execute_value), TextOf("UIMainPanel/TaskFast/TaskFast_des"));
+	}
+
+	/// <summary>
+	/// A player who reached the level where every button of the main screen is open.
+	/// </summary>
+	void ReachLevelSix()
+	{
+		StartPlaying();
+		UserDataManager.instance.Level = 6;
+		UserDataManager.instance.AfterLevelUp();
+	}
+
+	[Fact]
+	public void EachButtonOfTheMainScreenOpensItsPanel()
+	{
+		ReachLevelSix();
+		var panels = new (string, System.Type)[]
+		{
+			("BtnMission", typeof(UIMapPanel)), ("BtnGrowUp", typeof(UIGrowUpPanel)), ("BtnCard", typeof(UIGetCardPanel)),
+			("BtnTask", typeof(UITaskPanel)), ("BtnShop", typeof(UIShopPanel)), ("BtnSetting", typeof(UISettingPanel)),
+			("BtnWelfare", typeof(UIWelfarePanel)), ("BtnBabyGame", typeof(UIBabyGamePanel)),
+		};
+		foreach (var (button, panel) in panels)
+		{
+			Tap("UIMainPanel/" + button);
+			Assert.Contains(UIMgr.OpenPanels, p => p.GetType() == panel);
+			UIMgr.CloseAllPanel();
+			EngineHost.Frame();
+		}
+		Assert.False(Shown("UIMainPanel/BtnSignIn"));
+
+		EngineHost.Quit();
+		Restart();
+		AbTest.Group = "B";
+		StartGame();
+		UIMgr.CloseAllPanel();
+		EngineHost.Frame();
+		Tap("UIMainPanel/BtnCard");
+		Assert.NotNull(UIMgr.GetPanel<UICardPanel>());
+		Tap("UIMainPanel/BtnSignIn");
+		Assert.NotNull(UIMgr.GetPanel<UISignInPanel>());
+	}
+
+	[Fact]
+	public void TheShopsVendingMachineOpensTheDrawsAndAGemPackStaysUnpaid()
+	{
+		ReachLevelSix();
+		Tap("UIMainPanel/BtnShop");
+		Assert.Equal(Localization.Get("1150"), TextOf("UIShopPanel/Content/Item/Name"));
+		Tap("UIShopPanel/Content/Item/BtnBuy");
+		Assert.NotNull(UIMgr.GetPanel<UIGetCardPanel>());
+
+		Assert.Equal(string.Format(Localization.Get("1153"), 100), TextOf("UIShopPanel/Content/Item(Clone)/Name"));
+		Tap("UIShopPanel/Content/Item(Clone)/BtnBuy");
+		Assert.Equal(0, UserDataManager.instance.Gem);
+		BillingService.Paid = true;
+		Tap("UIShopPanel/Content/Item(Clone)/BtnBuy");
+		Assert.Equal(100, UserDataManager.instance.Gem);
 	}
 }
