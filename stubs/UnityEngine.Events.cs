@@ -5,13 +5,7 @@ namespace UnityEngine.Events
 {
 	public delegate void UnityAction();
 
-	public delegate void UnityAction<T0>(T0 arg0);
-
-	public abstract class UnityEventBase
-	{
-	}
-
-	public class UnityEvent : UnityEventBase
+	public class UnityEvent
 	{
 		readonly List<UnityAction> listeners = new List<UnityAction>();
 
@@ -26,25 +20,6 @@ namespace UnityEngine.Events
 			foreach (UnityAction call in listeners.ToArray())
 			{
 				call?.Invoke();
-			}
-		}
-	}
-
-	public class UnityEvent<T0> : UnityEventBase
-	{
-		readonly List<UnityAction<T0>> listeners = new List<UnityAction<T0>>();
-
-		public void AddListener(UnityAction<T0> call) => listeners.Add(call);
-
-		public void RemoveListener(UnityAction<T0> call) => listeners.Remove(call);
-
-		public void RemoveAllListeners() => listeners.Clear();
-
-		public void Invoke(T0 arg0)
-		{
-			foreach (UnityAction<T0> call in listeners.ToArray())
-			{
-				call?.Invoke(arg0);
 			}
 		}
 	}

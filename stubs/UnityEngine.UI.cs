@@ -10,7 +10,6 @@ namespace UnityEngine.UI
 
 		public virtual Color color { get { return mColor; } set { mColor = value; } }
 		public virtual Material material { get; set; }
-		public bool raycastTarget { get; set; } = true;
 
 		public virtual void SetNativeSize()
 		{
@@ -31,7 +30,6 @@ namespace UnityEngine.UI
 
 	public class RawImage : MaskableGraphic
 	{
-		public Texture texture { get; set; }
 	}
 
 	public class Text : MaskableGraphic
@@ -43,7 +41,6 @@ namespace UnityEngine.UI
 
 	public class Selectable : MonoBehaviour
 	{
-		public bool interactable { get; set; } = true;
 		public Animator animator => GetComponent<Animator>();
 	}
 
@@ -61,11 +58,7 @@ namespace UnityEngine.UI
 	public class Slider : Selectable
 	{
 		float mValue;
-		float mMin;
-		float mMax = 1f;
 
-		public float minValue { get { return mMin; } set { mMin = value; this.value = mValue; } }
-		public float maxValue { get { return mMax; } set { mMax = value; this.value = mValue; } }
-		public virtual float value { get { return mValue; } set { mValue = Math.Clamp(value, minValue, Math.Max(minValue, maxValue)); } }
+		public virtual float value { get { return mValue; } set { mValue = Math.Clamp(value, 0f, 1f); } }
 	}
 }

@@ -52,7 +52,7 @@ namespace UnityEngine
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
 					object v = f.GetValue(copy);
-					if (v is Events.UnityEventBase)
+					if (v is Events.UnityEvent)
 					{
 						f.SetValue(copy, Activator.CreateInstance(v.GetType()));
 					}
@@ -99,7 +99,6 @@ namespace UnityEngine
 			}
 		}
 
-		public static void Destroy(Object obj, float t) => Destroy(obj);
 
 		public static bool operator ==(Object a, Object b)
 		{
@@ -411,7 +410,6 @@ namespace UnityEngine
 			parentT = null;
 		}
 
-		public int GetSiblingIndex() => parentT != null ? parentT.children.IndexOf(this) : EngineHost.roots.IndexOf(gameObject);
 
 		public void SetSiblingIndex(int index)
 		{
@@ -425,7 +423,6 @@ namespace UnityEngine
 			parentT.children.Insert(Math.Clamp(index, 0, parentT.children.Count), this);
 		}
 
-		public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
 	}
 
 	public class RectTransform : Transform
@@ -451,8 +448,6 @@ namespace UnityEngine
 		public static Vector3 operator +(Vector3 a, Vector3 b) { return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z); }
 		public static Vector3 operator -(Vector3 a, Vector3 b) { return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z); }
 		public static Vector3 operator *(Vector3 a, float d) { return new Vector3(a.x * d, a.y * d, a.z * d); }
-		public static Vector3 operator *(float d, Vector3 a) { return a * d; }
-		public static Vector3 operator /(Vector3 a, float d) { return new Vector3(a.x / d, a.y / d, a.z / d); }
 
 		public override string ToString() => string.Format(CultureInfo.InvariantCulture, "({0:F1}, {1:F1}, {2:F1})", x, y, z);
 	}
@@ -477,7 +472,6 @@ namespace UnityEngine
 		}
 
 		public static Color white => new Color(1, 1, 1, 1);
-		public static Color black => new Color(0, 0, 0, 1);
 	}
 
 	public class Sprite : Object
@@ -485,11 +479,7 @@ namespace UnityEngine
 		public static Sprite Create(string name) => new Sprite { name = name };
 	}
 
-	public class Texture : Object
-	{
-	}
-
-	public class Texture2D : Texture
+	public class Texture2D : Object
 	{
 	}
 
@@ -508,7 +498,6 @@ namespace UnityEngine
 	public class Animator : Behaviour
 	{
 		public string CurrentState { get; private set; }
-		public float speed { get; set; } = 1f;
 
 		public void Play(string stateName) => CurrentState = stateName;
 
@@ -542,10 +531,7 @@ namespace UnityEngine
 	{
 		public static float deltaTime { get; internal set; }
 		public static float unscaledDeltaTime { get; internal set; }
-		public static float time { get; internal set; }
-		public static float unscaledTime { get; internal set; }
 		public static float timeScale { get; set; } = 1f;
-		public static int frameCount { get; internal set; }
 	}
 
 	public static class Random
@@ -556,27 +542,20 @@ namespace UnityEngine
 
 		public static int Range(int minInclusive, int maxExclusive) => maxExclusive <= minInclusive ? minInclusive : rng.Next(minInclusive, maxExclusive);
 
-		public static float Range(float minInclusive, float maxInclusive) => minInclusive + (float)rng.NextDouble() * (maxInclusive - minInclusive);
 	}
 
 	public static class Debug
 	{
 		public static readonly List<string> Lines = new List<string>();
-		public static bool Echo;
 
 		static void Write(string line)
 		{
 			Lines.Add(line);
-			if (Echo)
-			{
-				Console.Error.WriteLine(line);
-			}
 		}
 
 		public static void Log(object message) { Write(message?.ToString() ?? "Null"); }
 		public static void LogWarning(object message) { Write("Warning: " + (message?.ToString() ?? "Null")); }
 		public static void LogError(object message) { Write("Error: " + (message?.ToString() ?? "Null")); }
-		public static void LogFormat(string format, params object[] args) { Write(string.Format(format, args)); }
 	}
 
 	public static class PlayerPrefs
@@ -618,10 +597,6 @@ namespace UnityEngine
 				{
 					values[key] = i;
 				}
-				else if (parts[1] == "float" && float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float f))
-				{
-					values[key] = f;
-				}
 				else if (parts[1] == "string")
 				{
 					values[key] = value;
@@ -636,8 +611,8 @@ namespace UnityEngine
 			StringBuilder sb = new StringBuilder();
 			foreach (KeyValuePair<string, object> kv in values)
 			{
-				string type = kv.Value is int ? "int" : kv.Value is float ? "float" : "string";
-				string text = kv.Value is float f ? f.ToString("R", CultureInfo.InvariantCulture) : Convert.ToString(kv.Value, CultureInfo.InvariantCulture);
+				string type = kv.Value is int ? "int" : "string";
+				string text = Convert.ToString(kv.Value, CultureInfo.InvariantCulture);
 				sb.Append(Escape(kv.Key)).Append('\t').Append(type).Append('\t').Append(Escape(text)).Append('\n');
 			}
 			string temp = FilePath + ".tmp";
@@ -679,17 +654,9 @@ namespace UnityEngine
 		}
 
 		public static int GetInt(string key, int defaultValue = 0) { return Get(key, defaultValue); }
-		public static float GetFloat(string key, float defaultValue = 0f) { return Get(key, defaultValue); }
 		public static string GetString(string key, string defaultValue = "") { return Get(key, defaultValue); }
 		public static void SetInt(string key, int value) { Set(key, value); }
-		public static void SetFloat(string key, float value) { Set(key, value); }
 		public static void SetString(string key, string value) { Set(key, value ?? ""); }
-
-		public static bool HasKey(string key)
-		{
-			Load();
-			return values.ContainsKey(key);
-		}
 
 		public static void DeleteKey(string key)
 		{
@@ -697,20 +664,6 @@ namespace UnityEngine
 			values.Remove(key);
 			Save();
 		}
-
-		public static void DeleteAll()
-		{
-			Load();
-			values.Clear();
-			Save();
-		}
-	}
-
-	public static class Application
-	{
-		public static bool isPlaying => true;
-
-		public static void Quit() => EngineHost.Quit();
 	}
 
 	public class AudioClip : Object
@@ -724,7 +677,6 @@ namespace UnityEngine
 		public AudioClip clip { get; set; }
 		public bool loop { get; set; }
 		public float volume { get; set; } = 1f;
-		public bool mute { get; set; }
 		public bool isPlaying { get; private set; }
 
 		public void Play()
@@ -823,9 +775,6 @@ namespace UnityEngine
 		{
 			Time.unscaledDeltaTime = FrameSeconds;
 			Time.deltaTime = FrameSeconds * Time.timeScale;
-			Time.unscaledTime += Time.unscaledDeltaTime;
-			Time.time += Time.deltaTime;
-			Time.frameCount++;
 			behaviours.RemoveAll(b => b.destroyed);
 			foreach (MonoBehaviour mb in behaviours.ToList())
 			{
@@ -888,8 +837,7 @@ namespace UnityEngine
 			behaviours.Clear();
 			Quitting = false;
 			Time.timeScale = 1f;
-			Time.time = Time.unscaledTime = Time.deltaTime = Time.unscaledDeltaTime = 0f;
-			Time.frameCount = 0;
+			Time.deltaTime = Time.unscaledDeltaTime = 0f;
 			Debug.Lines.Clear();
 			AudioSource.Played.Clear();
 			Camera.ForgetMain();
