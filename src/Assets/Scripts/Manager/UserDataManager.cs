@@ -70,17 +70,14 @@ public class UserDataManager : BaseSingleton<UserDataManager>
 	public float CumulativeTime { get; set; }
 
 	public bool IsHireManager { get; set; }
-	private int m_hireManagerLv;
-	public int HireManagerLv
+	public int HireManagerLv { get; set; }
+	/// <summary>
+	/// 离线收益的最长时间（分钟），随秘书等级
+	/// </summary>
+	public float OffLineTimeMins
 	{
-		get { return m_hireManagerLv; }
-		set
-		{
-			m_hireManagerLv = value;
-			OffLineTimeMins = SecretaryLevelTemplate.Tem(value).time;
-		}
+		get { return SecretaryLevelTemplate.Tem(HireManagerLv).time; }
 	}
-	public float OffLineTimeMins { get; set; } = SecretaryLevelTemplate.Tem(0).time;
 
 	public bool IsNewCardForRed { get; set; }
 	public int CumulativeOpenEggNum { get; set; }
