@@ -128,18 +128,19 @@ public class MainLine : MonoBehaviour
 
 	void Update()
 	{
+		float rideTime = RideTime();
 		for (int i = 0; i < m_carriers.Count; i++)
 		{
 			if (m_rideTimes[i] <= 0 && m_rideTimes[i] + Time.deltaTime > 0)
 			{
-				EventMgr.Notify((int)EventEnum.OnShowHudScheduleHandler, m_carriers[i], RideTime());
+				EventMgr.Notify((int)EventEnum.OnShowHudScheduleHandler, m_carriers[i], rideTime);
 			}
 			m_rideTimes[i] += Time.deltaTime;
-			if (m_rideTimes[i] >= RideTime())
+			if (m_rideTimes[i] >= rideTime)
 			{
 				m_rideTimes[i] = 0;
 				Ride(m_carriers[i]);
-				EventMgr.Notify((int)EventEnum.OnShowHudScheduleHandler, m_carriers[i], RideTime());
+				EventMgr.Notify((int)EventEnum.OnShowHudScheduleHandler, m_carriers[i], rideTime);
 			}
 		}
 	}
