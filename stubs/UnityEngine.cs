@@ -799,6 +799,17 @@ namespace UnityEngine
 				Object.DestroyNow(obj);
 			}
 			pendingDestroy.Clear();
+			// As in Unity, what this frame created has started before the next frame's input reaches a button.
+			List<MonoBehaviour> created;
+			while ((created = behaviours.Where(b => !b.started && !b.destroyed && b.enabled && b.gameObject.activeInHierarchy).ToList()).Count > 0)
+			{
+				foreach (MonoBehaviour mb in created)
+				{
+					Wake(mb);
+					mb.started = true;
+					Call(mb, "Start");
+				}
+			}
 		}
 
 		public static void Run(float seconds)

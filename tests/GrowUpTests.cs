@@ -12,10 +12,12 @@ public class GrowUpTests : GameTest
 		CoinManager.instance.AddCoin(1000);
 		string cost = CoinManager.instance.GetNeedCoin(UseCoinType.minor_lineCount).GetValue();
 		string coins = data.TotalCoin.GetValue();
-		data.IsGuideLinliaoji5 = true;
-		UIMgr.OpenPanel<UIGrowUpPanel>();
+		EventMgr.Notify((int)EventEnum.OnGuideNext, "5");
+		Tap("UIMainPanel/BtnGrowUp");
 		EngineHost.Run(0.3f);
-		Assert.NotNull(UIMgr.GetPanel<UIGameGuidePanel>());
+		// guide step 5.1 follows: the first upgrade, without step 5's frame
+		Assert.Same(Node("UIGrowUpPanel/Grow1/BtnGrow1_lineupNum").GetComponent<UnityEngine.UI.Image>(), UIMgr.GetPanel<UIGameGuidePanel>().mData.targetBtn);
+		Assert.False(Shown("UIGameGuidePanel/Frame"));
 		Assert.Equal("30%", TextOf("UIGrowUpPanel/Grow2/TextGrow2_lineupRate"));
 		Assert.False(Node("UIGrowUpPanel/Grow3/BtnGrow3_getCoin").gameObject.activeSelf);
 

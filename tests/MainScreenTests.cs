@@ -28,6 +28,14 @@ public class MainScreenTests : GameTest
 		Assert.Equal(2, data.Main_income_lv);
 		Assert.Equal("80", data.TotalCoin.GetValue());
 		Assert.False(Shown("UIMainPanel/BtnIncreaseIncome/NeedCoin/RawImage"));
+
+		// the first tap after a restart
+		CoinManager.instance.AddCoin(1000);
+		EngineHost.Quit();
+		Restart();
+		StartGame();
+		Tap("UIMainPanel/BtnIncreaseIncome");
+		Assert.Equal(3, UserDataManager.instance.Main_income_lv);
 	}
 
 	/// <summary>

@@ -10,6 +10,7 @@ public class MapTests : GameTest
 		StartPlaying();
 		UserDataManager data = UserDataManager.instance;
 		data.Level = 30;
+		data.AfterLevelUp();
 		UIMgr.OpenPanel<UIMapPanel>();
 		Tap("UIMapPanel/Group/Item(Clone)/BtnOpen");
 		Assert.Equal(1, data.CurMissionId);
@@ -26,6 +27,12 @@ public class MapTests : GameTest
 		Assert.Equal(MainTemplate.Tem("2001").level, data.Main_income_lv);
 		Assert.Contains("2057", data.CurTasks);
 		Assert.DoesNotContain("2001", data.CurTasks);
+		Assert.Equal("1", TextOf("UITopSubPanel/TextLevel"));
+		Assert.Equal(string.Format(Localization.Get("1104"), 1), TextOf("UIMainPanel/BtnAddQuantity/TextAddQuantity"));
+		BigDecimal coins = data.TotalCoin;
+		Tap("UIMainPanel/TaskFast/TaskFast_btn");
+		Assert.Equal(coins, data.TotalCoin);
+		Assert.DoesNotContain("2002", data.CurTasks);
 
 		EngineHost.Quit();
 		Restart();

@@ -14,6 +14,8 @@ public class StartTests : GameTest
 		Assert.Equal(1, UserDataManager.instance.Level);
 
 		BigDecimal coins = UserDataManager.instance.TotalCoin;
+		RunUntil(() => UserDataManager.instance.GoneCustomerCount > 0);
+		Assert.Equal(UserDataManager.instance.TotalExp / MissionLevelTemplate.Tem("1001").max_level, Node("UITopSubPanel/Bg/Slider").GetComponent<Slider>().value, 4);
 		EngineHost.Run(60);
 
 		int rides = UserDataManager.instance.GoneCustomerCount;

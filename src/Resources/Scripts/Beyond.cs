@@ -378,6 +378,12 @@ namespace QFramework
 			MagicTavernHelper.Track("newGuide", 4, 1);
 		}
 
+		void GuideGrowUpOnClick()
+		{
+			UIMgr.ClosePanel<UIGameGuidePanel>();
+			BtnGrowUp.onClick.RemoveListener(GuideGrowUpOnClick);
+		}
+
 		void Guide53OnClick()
 		{
 			UIMgr.ClosePanel<UIGameGuidePanel>();
@@ -461,6 +467,7 @@ namespace QFramework
 					guide5Data.targetBtn = BtnGrowUp.GetComponent<Image>();
 					guide5Data.frameY = 618f;
 					UserDataManager.instance.IsGuideLinliaoji5 = true;
+					BtnGrowUp.onClick.AddListener(GuideGrowUpOnClick);
 					CloseAll();
 					UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide5Data);
 					Camera.main.transform.localPosition = new Vector3(5.12f, 1.3f, 0f);
@@ -484,6 +491,7 @@ namespace QFramework
 					guide6Data.targetBtn = BtnGrowUp.GetComponent<Image>();
 					guide6Data.frameY = 618f;
 					UserDataManager.instance.IsGuideLinliaoji6 = true;
+					BtnGrowUp.onClick.AddListener(GuideGrowUpOnClick);
 					CloseAll();
 					UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide6Data);
 					Camera.main.transform.localPosition = new Vector3(5.12f, 1.3f, 0f);

@@ -93,6 +93,7 @@ public class MainLine : MonoBehaviour
 		data.Main_carrierNum_lv = data.Main_income_lv = data.Main_speed_lv = Config(1).level;
 		data.Minor_lineCount_lv = data.Minor_lineupRate_lv = data.Minor_beverage_lv = data.Minor_speed_lv = data.Minor_income_lv = MinorTemplate.Tem((data.CurMissionId * 1000).ToString()).level;
 		FlushCarriers();
+		EventMgr.Notify((int)EventEnum.OnCoinChanged);
 	}
 
 	/// <summary>
@@ -149,8 +150,8 @@ public class MainLine : MonoBehaviour
 	{
 		int gain = RideGain();
 		EventMgr.Notify((int)EventEnum.OnShowHudNumberHandler, carrier, gain);
-		CoinManager.instance.AddCoin(gain);
 		UserDataManager.instance.AddExp(RideExp());
+		CoinManager.instance.AddCoin(gain);
 		UserDataManager.instance.GoneCustomerCount++;
 	}
 }
