@@ -64,6 +64,8 @@ public class CardTests : GameTest
 		StartGame();
 		UserDataManager.instance.Cards.Add(new CardStruct { Id = 101, Level = 1, Chip_1 = 1, Chip_2 = 2, Chip_3 = 1, Chip_4 = 1 });
 		UIMgr.OpenPanel<UICardPanel>();
+		Transform content = Node("UICardPanel/Content");
+		Assert.All(Enumerable.Range(0, content.childCount), i => Assert.Equal(1, content.GetChild(i).childCount));
 
 		Transform levelled = Slot("101");
 		Assert.Equal("1", Text(levelled, "LevelBg/Level"));

@@ -53,23 +53,26 @@ public class MainScreenTests : GameTest
 	}
 
 	[Fact]
-	public void PublicityIsFreeTheFirstTimeAndDoublesTheRidesExpUntilItsTimeIsUp()
+	public void PublicityIsFreeTheFirstTimeAndDoublesTheRidesExpUntilItsCardsTimeIsUp()
 	{
 		ReachLevelTwo();
+		UserDataManager.instance.Cards.Add(new CardStruct { Id = 1001, Level = 1 });
 		RunUntil(() => Shown("UIMainPanel/Skill/BtnSkill2_paper"));
 		Tap("UIMainPanel/Skill/BtnSkill2_paper");
 		Assert.Null(UIMgr.GetPanel<UIGameGuidePanel>());
 		Tap("UISkill2PaperPanel/BtnVideo");
 		Assert.True(UserDataManager.instance.IsGetFirstFreeAd);
 		Assert.Equal(0, UserDataManager.instance.Condition_rewardAd_num);
+		float start = UserDataManager.instance.CumulativeTime;
 
 		float exp = UserDataManager.instance.TotalExp;
 		int rides = UserDataManager.instance.GoneCustomerCount;
 		RunUntil(() => UserDataManager.instance.GoneCustomerCount > rides);
 		Assert.Equal(exp + 2 * MissionTemplate.Tem(1).exp, UserDataManager.instance.TotalExp);
 
-		EngineHost.Run(60);
-		Assert.False(Shown("UIMainPanel/Skill/BtnSkill2_paper"));
+		RunUntil(() => !Shown("UIMainPanel/Skill/BtnSkill2_paper"));
+		// card 1001 at level 1: 65 s
+		Assert.Equal(65, UserDataManager.instance.CumulativeTime - start, 0);
 		exp = UserDataManager.instance.TotalExp;
 		rides = UserDataManager.instance.GoneCustomerCount;
 		RunUntil(() => UserDataManager.instance.GoneCustomerCount > rides);

@@ -56,12 +56,13 @@ public class SkillManager : BaseSingleton<SkillManager>
 	}
 
 	/// <summary>
-	/// 技能持续时间：60 秒加上卡牌的持续时间加成
+	/// 技能持续时间：60 秒，有持续时间卡牌时为卡牌的时间
 	/// </summary>
 	public float GetSkillTime(int skillId)
 	{
 		CardBuff buff = skillId == 2 ? CardBuff.SkillExpTime : CardBuff.SkillSpeedTime;
-		return Skill_CD + CardManager.instance.GetBuffValue(buff) / 1000f;
+		int value = CardManager.instance.GetBuffValue(buff);
+		return value > 0 ? value / 1000f : Skill_CD;
 	}
 
 	/// <summary>
