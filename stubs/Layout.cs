@@ -1,6 +1,7 @@
 // Stand-in for QFramework UIKit's panel prefabs: builds a panel's GameObject tree from its plain text layout (`<PanelClass>.layout`, format in GAME.md) and binds its [SerializeField] fields.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -69,6 +70,13 @@ namespace QFramework
 				path.Add(node);
 				foreach (string component in components)
 				{
+					if (component.StartsWith("@"))
+					{
+						// `@x,y`: the node's local position
+						float[] xy = component.Substring(1).Split(',').Select(v => float.Parse(v, CultureInfo.InvariantCulture)).ToArray();
+						node.transform.localPosition = new Vector3(xy[0], xy[1], 0);
+						continue;
+					}
 					Type type = Resolve(component, panelType, where);
 					if (!typeof(Transform).IsAssignableFrom(type))
 					{

@@ -29,18 +29,16 @@ public class BabyGameTests : GameTest
 		Assert.Equal(1, flushes);
 		Assert.InRange(UserDataManager.instance.BabyGameBallCDTime, GlobalTemplate.Tem("game001_cd").goobal_num - 0.1f, GlobalTemplate.Tem("game001_cd").goobal_num);
 
-		// lands after 0.87 s, when the hoop is far to the right
+		// both land after 0.87 s, when the hoop is far to the right
 		Tap("UIBabyGamePanel/BtnLeft");
-		// lands when the hoop swings back over x 0 (sin(pi))
-		EngineHost.Run(2.2f);
-		Tap("UIBabyGamePanel/BtnMid");
+		Tap("UIBabyGamePanel/BtnRight");
 		EngineHost.Run(1);
 		Assert.Equal("1", TextOf("UIBabyGamePanel/ScoreText"));
 		Assert.Equal(1, Node("UIBabyGamePanel/Hoop/Goal").childCount);
 		Assert.Equal("Ballhoop", Node("UIBabyGamePanel/Hoop/F").GetComponent<Animator>().CurrentState);
 		Assert.Equal("Ballpart2_1", Node("UIBabyGamePanel/BallParent").GetChild(0).Find("part2").GetComponent<Animator>().CurrentState);
 
-		EngineHost.Run(25);
+		EngineHost.Run(27.2f);
 		Assert.Null(UIMgr.GetPanel<UIBabyGameEndPanel>());
 		EngineHost.Run(2);
 		Assert.Equal("1", TextOf("UIBabyGameEndPanel/ScoreText"));
@@ -64,7 +62,7 @@ public class BabyGameTests : GameTest
 		EngineHost.Run(2.1f);
 		for (int i = 0; i < 8; i++)
 		{
-			Tap("UIBabyGamePanel/BtnRight");
+			Tap("UIBabyGamePanel/BtnMid");
 		}
 		EngineHost.Run(28);
 		Assert.Equal("8", TextOf("UIBabyGameEndPanel/ScoreText"));
