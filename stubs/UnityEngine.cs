@@ -474,13 +474,28 @@ namespace UnityEngine
 		public static Color white => new Color(1, 1, 1, 1);
 	}
 
+	public struct Vector2
+	{
+		public static Vector2 zero => new Vector2();
+	}
+
+	public struct Rect
+	{
+		public Rect(float x, float y, float width, float height)
+		{
+		}
+	}
+
 	public class Sprite : Object
 	{
-		public static Sprite Create(string name) => new Sprite { name = name };
+		public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) => new Sprite();
 	}
 
 	public class Texture2D : Object
 	{
+		public Texture2D(int width, int height)
+		{
+		}
 	}
 
 	public class Shader : Object

@@ -125,6 +125,12 @@ public class MainScreenTests : GameTest
 		Assert.DoesNotContain("2001", UserDataManager.instance.CurTasks);
 		Assert.Contains("2002", UserDataManager.instance.CurTasks);
 		Assert.EndsWith(string.Format("({0}/{1})", TaskManager.instance.GetNumByCondition(TaskTemplate.Tem("2002").execute_condition, TaskTemplate.Tem("2002").execute_id), TaskTemplate.Tem("2002").execute_value), TextOf("UIMainPanel/TaskFast/TaskFast_des"));
+
+		// with the city's tasks all claimed, a level up leaves the bar hidden
+		UserDataManager.instance.CurTasks.RemoveAll(key => TaskTemplate.Tem(key).mission_id > 0);
+		UserDataManager.instance.Level = 7;
+		UserDataManager.instance.AfterLevelUp();
+		Assert.False(Shown("UIMainPanel/TaskFast"));
 	}
 
 	/// <summary>

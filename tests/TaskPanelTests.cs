@@ -22,5 +22,11 @@ public class TaskPanelTests : GameTest
 		Assert.False(Node("UITaskPanel/Content/Item/BtnGet/RawImage_mask_button1").gameObject.activeSelf);
 		Tap("UITaskPanel/Content/Item/BtnGet");
 		Assert.Equal(gems + 10, UserDataManager.instance.Gem);
+
+		// tasks of equal progress keep their order from one opening to the next
+		string first = TextOf("UITaskPanel/Content/Item(Clone)/Name");
+		Tap("UITaskPanel/BtnClose");
+		UIMgr.OpenPanel<UITaskPanel>();
+		Assert.Equal(first, TextOf("UITaskPanel/Content/Item(Clone)/Name"));
 	}
 }

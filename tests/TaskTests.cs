@@ -20,6 +20,11 @@ public class TaskTests : GameTest
 		UserDataManager.instance.CurTasks.Clear();
 		UserDataManager.instance.CurMissionId = 3;
 		Assert.Equal(new[] { "2130", "1001", "1009", "1015", "1033" }, TaskManager.instance.GetCurTasks());
+
+		// a change of city with no saved tasks adds the city's task once
+		UserDataManager.instance.CurTasks.Clear();
+		EventMgr.Notify((int)EventEnum.MissionTaskFinishChange);
+		Assert.Equal(new[] { "2130", "1001", "1009", "1015", "1033" }, UserDataManager.instance.CurTasks);
 	}
 
 	[Fact]

@@ -14,6 +14,11 @@ public class VendingTests : GameTest
 	public void FreeThenPaidDrawRecordAChipAndShowTheGift()
 	{
 		StartPlaying();
+		// a gift panel without a card closes at once and counts no draw
+		UIMgr.OpenPanel<UIGetGiftPanel>(UILevel.Forward, new UIGetGiftPanelData());
+		Assert.Null(UIMgr.GetPanel<UIGetGiftPanel>());
+		Assert.Equal(0, UserDataManager.instance.CumulativeOpenEggNum);
+
 		UIMgr.OpenPanel<UIGetCardPanel>();
 		Tap("UIGetCardPanel/Offset/BtnGetOneFree");
 		Assert.Equal("Idle", GameObject.FindWithTag("egg").GetComponent<Animator>().CurrentState);

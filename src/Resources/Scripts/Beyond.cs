@@ -314,7 +314,7 @@ namespace QFramework
 		{
 			BtnTask.gameObject.SetActiveOptimize(UserDataManager.instance.CurMissionId > 1 || level >= GlobalTemplate.Tem("task_lock_level").goobal_num);
 
-			TaskFast.gameObject.SetActiveOptimize(UserDataManager.instance.CurMissionId > 1 || level >= GlobalTemplate.Tem("task_lock_level").goobal_num);
+			OnFlusTaskFast();
 			BtnShop.gameObject.SetActiveOptimize(UserDataManager.instance.CurMissionId > 1 || level >= GlobalTemplate.Tem("store_lock_level").goobal_num);
 			BtnCard.gameObject.SetActiveOptimize(UserDataManager.instance.CurMissionId > 1 || level >= GlobalTemplate.Tem("card_lock_level").goobal_num);
 			BtnMission.gameObject.SetActiveOptimize(UserDataManager.instance.CurMissionId > 1 || level >= GlobalTemplate.Tem("mission_lock_level").goobal_num);

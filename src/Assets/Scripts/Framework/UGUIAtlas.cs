@@ -14,6 +14,8 @@ public static class UGUIAtlas
 
 	public static Sprite GetSprite(AtlasType atlasType, string spriteName)
 	{
-		return Sprite.Create(spriteName);
+		Sprite sprite = Sprite.Create(new Texture2D(1, 1), new Rect(0, 0, 1, 1), Vector2.zero);
+		sprite.name = spriteName;
+		return sprite;
 	}
 }

@@ -64,7 +64,7 @@ public class TaskManager : BaseSingleton<TaskManager>
         {
             if (item.parent_task == 0)
             {
-                if (item.mission_id == BaseSingleton<UserDataManager>.instance.CurMissionId)
+                if (item.mission_id == BaseSingleton<UserDataManager>.instance.CurMissionId && !BaseSingleton<UserDataManager>.instance.CurTasks.Contains(item.key))
                 {
                     BaseSingleton<UserDataManager>.instance.CurTasks.Add(item.key);
                 }

@@ -73,12 +73,12 @@ namespace QFramework
                 TaskTemplate tmpB = TaskTemplate.Tem(b);
                 if (tmpA == null || tmpB == null)
                 {
-                    return 1;
+                    return tmpA == tmpB ? 0 : tmpA == null ? 1 : -1;
                 }
                 float progressA = BaseSingleton<TaskManager>.instance.GetNumByCondition(tmpA.execute_condition,tmpA.execute_id) *1f/ tmpA.execute_value;
                 float progressB = BaseSingleton<TaskManager>.instance.GetNumByCondition(tmpB.execute_condition,tmpB.execute_id)*1f / tmpB.execute_value;
                 var diff=progressA - progressB;
-                return diff < 0 ? 1 : -1;
+                return diff < 0 ? 1 : diff > 0 ? -1 : 0;
             });
             for (int i = 0; i < curTasks.Count; i++)
             {

@@ -149,7 +149,7 @@ namespace QFramework
                     Transform part2 = cloneTrs.Find("part2");
                     part1.gameObject.SetActiveOptimize(false);
                     float x = cloneTrs.localPosition.x - Hoop.localPosition.x;
-                    if (Math.Abs(x) < 120)
+                    if (mIsDoing && Math.Abs(x) < 120)
                     {
                         mScore += 1;
                         PlayGoalAnim();

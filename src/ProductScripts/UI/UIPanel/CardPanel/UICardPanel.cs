@@ -105,7 +105,7 @@ namespace QFramework
 				img.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Card, fluidTem.img_name + "_" + (i + 1).ToString());
 				img.SetNativeSize();
 				img.gameObject.SetActiveOptimize(!isSecret);
-				var totalString = need[level];
+				var totalString = need[Math.Min(level, need.Count - 1)];
 				var curNum = data == null ? 0 : i == 0 ? data.Chip_1 : i == 1 ? data.Chip_2 : i == 2 ? data.Chip_3 : i == 3 ? data.Chip_4 : i == 4 ? data.Chip_5 : 0;
 				var isGray = curNum < int.Parse(totalString);
 				img.transform.GetChild(0).GetComponent<Text>().text = curNum <= 1 ? string.Empty : string.Format(isGray ? "<color=red>{0}</color>/{1}" : "{0}/{1}", curNum, totalString);

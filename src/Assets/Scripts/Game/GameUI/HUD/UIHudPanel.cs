@@ -60,7 +60,7 @@ namespace QFramework {
                     //设置参数
                     hudSchedule.Begin(time,trs);
                 }
-                if (trs.name == "HudScheduleTrs") {
+                if (trs.name == "HudScheduleTrs" && !machineHuds.Contains(hudSchedule)) {
                     machineHuds.Add(hudSchedule);
                 }
             }

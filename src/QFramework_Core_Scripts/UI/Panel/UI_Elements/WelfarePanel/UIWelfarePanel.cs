@@ -64,7 +64,7 @@ namespace QFramework
             {
                 allWeight += child.weight;
             });
-            int randomNum = Random.Range(0,allWeight+1);
+            int randomNum = Random.Range(1,allWeight+1);
             string key = string.Empty;
             int currentWeight = 0;
             for (int i = 0; i < list2.Count; i++)

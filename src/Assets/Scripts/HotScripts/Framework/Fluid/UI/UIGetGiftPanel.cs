@@ -24,6 +24,7 @@ namespace QFramework
             if (mData.cardKey == 0)
             {
                 CloseSelf();
+                return;
             }
             config = FluidTemplate.Tem(mData.cardKey.ToString());
             m_grayMaterial = new Material(Shader.Find("Starry/Sprite/Gray"));
@@ -36,6 +37,10 @@ namespace QFramework
 
         protected override void OnOpen(IUIData uiData)
         {
+            if (mData.cardKey == 0)
+            {
+                return;
+            }
             TextTitle.transform.GetComponent<LocalizationText>().KeyString=mData.cardKey>1000?"1183":"1184";
             int cardKey = int.Parse(config.key);
             var cardInfo = CardManager.instance.GetCardById(cardKey);
@@ -147,6 +152,7 @@ namespace QFramework
                 m_animGo.StopAnim();
                 Timer.DestroyTimer("cardIsCollect");
             }
+            Destroy(m_grayMaterial);
             Timer.DelayCallBack(0.2f, (object[] _) =>
             {
                 if (UserDataManager.instance.lottery10 > 0)

@@ -57,8 +57,8 @@ namespace QFramework
                 {
                     Common.PlaySoundEffect("Common:sound_cultivate");
                     UserDataManager.instance.Gem = UserDataManager.instance.Gem - (int)needGem;
-                    UserDataManager.instance.IsHireManager = true;
                     MagicTavernHelper.Track("useDiamond", needGem, 1, UserDataManager.instance.CumulativeTime);
+                    UserDataManager.instance.IsHireManager = true;
                     UserDataManager.instance.HireManagerLv++;
                     Open();
                 }

@@ -43,7 +43,7 @@ namespace QFramework
 				BaseSingleton<UserDataManager>.instance.OffLineTimeMins % 60f);
 			if (BaseSingleton<UserDataManager>.instance.LastLeaveDate != DateTime.MinValue)
 			{
-				seconds = (int)(DateTime.Now - BaseSingleton<UserDataManager>.instance.LastLeaveDate).TotalSeconds;
+				seconds = Math.Max(0, (int)(DateTime.Now - BaseSingleton<UserDataManager>.instance.LastLeaveDate).TotalSeconds);
                 var maxTime = 60f * BaseSingleton<UserDataManager>.instance.OffLineTimeMins;
                 var maxSeconds = maxTime;
 				if (seconds > maxSeconds)
