@@ -82,8 +82,8 @@ namespace QFramework
 			BtnMission.transform.Find("Red").gameObject.SetActive(CoinManager.instance.CheckIsMissionComplete());
 			OnLevelUp(UserDataManager.instance.Level);
 			OnFlushCardRed(false);
-			OnFlusSignInRed();
-			OnFlusTaskFast();
+			OnFlushSignInRed();
+			OnFlushTaskFast();
 			TaskManager.instance.CheckRed();
 			if (AbTest.IsDifferentiation())
 			{
@@ -95,7 +95,7 @@ namespace QFramework
 			}
 		}
 
-		void OnFlusTaskFast()
+		void OnFlushTaskFast()
 		{
 			TaskFast_btnName.text = Localization.Get("1162");
 			TaskFast_bonus.text = Localization.Get("1163");
@@ -134,7 +134,7 @@ namespace QFramework
 									MagicTavernHelper.Track("getDiamond", config.value, 2, UserDataManager.instance.Gem, taskId);
 								}
 
-								OnFlusTaskFast();
+								OnFlushTaskFast();
 							}
 
 						});
@@ -291,7 +291,7 @@ namespace QFramework
 			EventMgr.Register((int)EventEnum.FlushWelfare, FlushWelfare);
 			EventMgr.Register((int)EventEnum.FlushBabyGame, FlushBabyGame);
 			EventMgr.Register((int)EventEnum.OnCreateNewSkill, OnCreateNewSkill);
-			EventMgr.Register((int)EventEnum.FlushSignIn, OnFlusSignInRed);
+			EventMgr.Register((int)EventEnum.FlushSignIn, OnFlushSignInRed);
 			Localization.OnLocalize += OnLocalize;
 		}
 
@@ -306,7 +306,7 @@ namespace QFramework
 			TextIncreaseIncome.text = string.Format(Localization.Get("1104"), UserDataManager.instance.Main_income_lv);
 			TextIncreaseSpeed.text = string.Format(Localization.Get("1104"), UserDataManager.instance.Main_speed_lv);
 			FlushWelfare();
-			OnFlusTaskFast();
+			OnFlushTaskFast();
 		}
 
 
@@ -314,7 +314,7 @@ namespace QFramework
 		{
 			BtnTask.gameObject.SetActiveOptimize(UserDataManager.instance.CurMissionId > 1 || level >= GlobalTemplate.Tem("task_lock_level").goobal_num);
 
-			OnFlusTaskFast();
+			OnFlushTaskFast();
 			BtnShop.gameObject.SetActiveOptimize(UserDataManager.instance.CurMissionId > 1 || level >= GlobalTemplate.Tem("store_lock_level").goobal_num);
 			BtnCard.gameObject.SetActiveOptimize(UserDataManager.instance.CurMissionId > 1 || level >= GlobalTemplate.Tem("card_lock_level").goobal_num);
 			BtnMission.gameObject.SetActiveOptimize(UserDataManager.instance.CurMissionId > 1 || level >= GlobalTemplate.Tem("mission_lock_level").goobal_num);
@@ -352,7 +352,7 @@ namespace QFramework
 			}
 			FlushWelfare();
 			FlushBabyGame();
-			OnFlusSignInRed();
+			OnFlushSignInRed();
 			if (AbTest.IsDifferentiation())
 			{
 				BtnSignIn.gameObject.SetActiveOptimize(UserDataManager.instance.CurMissionId > 1 || level >= GlobalTemplate.Tem("bar_lock_level").goobal_num);
@@ -390,10 +390,10 @@ namespace QFramework
 			BtnSignIn.onClick.RemoveListener(Guide53OnClick);
 		}
 
-		void Guide7OnClick()
+		void Guide6OnClick()
 		{
 			UIMgr.ClosePanel<UIGameGuidePanel>();
-			BtnTask.onClick.RemoveListener(Guide7OnClick);
+			BtnTask.onClick.RemoveListener(Guide6OnClick);
 			Timer.DelayCallBack(0.2f, (_) =>
 			{
 				EventMgr.Notify<string>((int)EventEnum.OnGuideNext, "7.1");
@@ -419,17 +419,17 @@ namespace QFramework
 			MagicTavernHelper.Track("newGuide", 8, 1);
 		}
 
-		void Guide10OnClick()
-		{
-			UIMgr.ClosePanel<UIGameGuidePanel>();
-			BtnMission.onClick.RemoveListener(Guide10OnClick);
-			MagicTavernHelper.Track("newGuide", 11, 1);
-		}
-
 		void Guide11OnClick()
 		{
 			UIMgr.ClosePanel<UIGameGuidePanel>();
-			BtnWelfare.onClick.RemoveListener(Guide11OnClick);
+			BtnMission.onClick.RemoveListener(Guide11OnClick);
+			MagicTavernHelper.Track("newGuide", 11, 1);
+		}
+
+		void Guide10OnClick()
+		{
+			UIMgr.ClosePanel<UIGameGuidePanel>();
+			BtnWelfare.onClick.RemoveListener(Guide10OnClick);
 			MagicTavernHelper.Track("newGuide", 10, 1);
 		}
 
@@ -485,25 +485,25 @@ namespace QFramework
 					UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide53Data);
 					break;
 				case "7":
-					UIGameGuidePanelData guide6Data = new UIGameGuidePanelData();
-					guide6Data.guideKey = 7;
-					guide6Data.isShowNextBtn = false;
-					guide6Data.targetBtn = BtnGrowUp.GetComponent<Image>();
-					guide6Data.frameY = 618f;
+					UIGameGuidePanelData guide7Data = new UIGameGuidePanelData();
+					guide7Data.guideKey = 7;
+					guide7Data.isShowNextBtn = false;
+					guide7Data.targetBtn = BtnGrowUp.GetComponent<Image>();
+					guide7Data.frameY = 618f;
 					UserDataManager.instance.IsGuideLinliaoji6 = true;
 					BtnGrowUp.onClick.AddListener(GuideGrowUpOnClick);
 					CloseAll();
-					UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide6Data);
+					UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide7Data);
 					Camera.main.transform.localPosition = new Vector3(5.12f, 1.3f, 0f);
 					break;
 				case "6":
-					UIGameGuidePanelData guide7Data = new UIGameGuidePanelData();
-					guide7Data.guideKey = 6;
-					guide7Data.isShowNextBtn = false;
-					guide7Data.targetBtn = BtnTask.GetComponent<Image>();
-					BtnTask.onClick.AddListener(Guide7OnClick);
+					UIGameGuidePanelData guide6Data = new UIGameGuidePanelData();
+					guide6Data.guideKey = 6;
+					guide6Data.isShowNextBtn = false;
+					guide6Data.targetBtn = BtnTask.GetComponent<Image>();
+					BtnTask.onClick.AddListener(Guide6OnClick);
 					CloseAll();
-					UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide7Data);
+					UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide6Data);
 					break;
 				case "8":
 					UIGameGuidePanelData guide8Data = new UIGameGuidePanelData();
@@ -529,23 +529,23 @@ namespace QFramework
 					UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide9Data);
 					break;
 				case "11":
-					UIGameGuidePanelData guide10Data = new UIGameGuidePanelData();
-					guide10Data.guideKey = 11;
-					guide10Data.isShowNextBtn = false;
-					guide10Data.targetBtn = BtnMission.GetComponent<Image>();
-					BtnMission.onClick.AddListener(Guide10OnClick);
-					CloseAll();
-					UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide10Data);
-					break;
-				case "10":
 					UIGameGuidePanelData guide11Data = new UIGameGuidePanelData();
-					guide11Data.guideKey = 10;
+					guide11Data.guideKey = 11;
 					guide11Data.isShowNextBtn = false;
-					guide11Data.targetBtn = BtnWelfare.GetComponent<Image>();
-					guide11Data.frameY = 618f;
-					BtnWelfare.onClick.AddListener(Guide11OnClick);
+					guide11Data.targetBtn = BtnMission.GetComponent<Image>();
+					BtnMission.onClick.AddListener(Guide11OnClick);
 					CloseAll();
 					UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide11Data);
+					break;
+				case "10":
+					UIGameGuidePanelData guide10Data = new UIGameGuidePanelData();
+					guide10Data.guideKey = 10;
+					guide10Data.isShowNextBtn = false;
+					guide10Data.targetBtn = BtnWelfare.GetComponent<Image>();
+					guide10Data.frameY = 618f;
+					BtnWelfare.onClick.AddListener(Guide10OnClick);
+					CloseAll();
+					UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide10Data);
 					break;
 			}
 		}
@@ -558,7 +558,7 @@ namespace QFramework
 		void OnFlushTaskRed(bool bo)
 		{
 			BtnTask.transform.Find("Red").gameObject.SetActive(bo);
-			OnFlusTaskFast();
+			OnFlushTaskFast();
 		}
 
 		void OnFlushCardRed(bool bo)
@@ -567,7 +567,7 @@ namespace QFramework
 			BtnCard.transform.Find("Red").gameObject.SetActive(bo);
 		}
 
-		void OnFlusSignInRed()
+		void OnFlushSignInRed()
 		{
 			bool bo = !UserDataManager.instance.IsToday(UserDataManager.instance.LastSignInDate);
 			BtnSignIn.transform.Find("Red").gameObject.SetActive(bo);

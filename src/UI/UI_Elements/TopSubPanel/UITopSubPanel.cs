@@ -40,10 +40,10 @@ namespace QFramework
 				EventMgr.Notify((int) EventEnum.OnCoinChanged);
 				BtnLevelUp.gameObject.SetActive(false);
 				BtnLevelUp.transform.parent.Find("Bg").gameObject.SetActiveOptimize(true);
-				UILevelUpPanelData levelupPanel=new UILevelUpPanelData();
-				levelupPanel.levelKey =
+				UILevelUpPanelData levelUpPanelData=new UILevelUpPanelData();
+				levelUpPanelData.levelKey =
 					(BaseSingleton<UserDataManager>.instance.CurMissionId * 1000 +BaseSingleton<UserDataManager>.instance.Level).ToString();
-				UIMgr.OpenPanel<UILevelUpPanel>(UILevel.Forward,levelupPanel);
+				UIMgr.OpenPanel<UILevelUpPanel>(UILevel.Forward,levelUpPanelData);
 				MagicTavernHelper.Track("levelUp",BaseSingleton<UserDataManager>.instance.CumulativeTime
 					,0);
 			});
@@ -53,7 +53,7 @@ namespace QFramework
 			});
 			EventMgr.Register((int) EventEnum.OnCoinChanged, OnCoinChanged);
 			EventMgr.Register<string>((int) EventEnum.OnGuideNext, OnGuideNext);
-			EventMgr.Register((int) EventEnum.PlayerLevelChange, OnLevelUp);
+			EventMgr.Register((int) EventEnum.PlayerLevelChange, OnPlayerLevelChange);
 			EventMgr.Register<int,int>((int) EventEnum.OpenPanel, OnShowMoneyVFX);
 		}
 
@@ -72,7 +72,7 @@ namespace QFramework
 			}
 		}
 
-		private void OnLevelUp()
+		private void OnPlayerLevelChange()
 		{
 
 			int levelMax = MissionTemplate.Tem(BaseSingleton<UserDataManager>.instance.CurMissionId).level_max;
@@ -158,7 +158,7 @@ namespace QFramework
 		{
 			EventMgr.Unregister((int) EventEnum.OnCoinChanged, OnCoinChanged);
 			EventMgr.Unregister<string>((int) EventEnum.OnGuideNext, OnGuideNext);
-			EventMgr.Unregister((int) EventEnum.PlayerLevelChange, OnLevelUp);
+			EventMgr.Unregister((int) EventEnum.PlayerLevelChange, OnPlayerLevelChange);
 			EventMgr.Unregister<int,int>((int) EventEnum.OpenPanel, OnShowMoneyVFX);
 		}
 	}

@@ -150,7 +150,7 @@ namespace QFramework
 				switch (guideKey)
 				{
 					case "5.1":
-						UIGameGuidePanelData data7 = new UIGameGuidePanelData()
+						UIGameGuidePanelData guide51Data = new UIGameGuidePanelData()
 						{
 							guideKey = 5,
 							isShowNextBtn = false,
@@ -159,11 +159,11 @@ namespace QFramework
 							isShowFrame = false,
 							isSubsequentStep = true,
 						};
-						BtnGrow1_lineupNum.onClick.AddListener(Guide5OnClick);
-						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, data7);
+						BtnGrow1_lineupNum.onClick.AddListener(Guide51OnClick);
+						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide51Data);
 						break;
 					case "5.2":
-						UIGameGuidePanelData data7_1 = new UIGameGuidePanelData()
+						UIGameGuidePanelData guide52Data = new UIGameGuidePanelData()
 						{
 							guideKey = 5,
 							isShowNextBtn = false,
@@ -173,10 +173,10 @@ namespace QFramework
 							isSubsequentStep = true,
 						};
 						BtnClose.onClick.AddListener(Guide52OnClick);
-						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, data7_1);
+						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide52Data);
 						break;
 					case "6.1":
-						UIGameGuidePanelData dataB = new UIGameGuidePanelData()
+						UIGameGuidePanelData guide61Data = new UIGameGuidePanelData()
 						{
 							guideKey = 6,
 							isShowNextBtn = false,
@@ -186,10 +186,10 @@ namespace QFramework
 							isSubsequentStep = true,
 						};
 						BtnGrow3_getCoin.onClick.AddListener(Guide6OnClickB);
-						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, dataB);
+						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide61Data);
 						break;
 					case "6.2":
-						UIGameGuidePanelData dataC = new UIGameGuidePanelData()
+						UIGameGuidePanelData guide62Data = new UIGameGuidePanelData()
 						{
 							guideKey = 6,
 							isShowNextBtn = false,
@@ -199,7 +199,7 @@ namespace QFramework
 							isSubsequentStep = true,
 						};
 						BtnClose.onClick.AddListener(Guide62OnClick);
-						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, dataC);
+						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide62Data);
 						break;
 				}
 			}
@@ -208,7 +208,7 @@ namespace QFramework
 				switch (guideKey)
 				{
 					case "5.1":
-						UIGameGuidePanelData data3 = new UIGameGuidePanelData()
+						UIGameGuidePanelData guide51Data = new UIGameGuidePanelData()
 						{
 							guideKey = 5,
 							isShowNextBtn = false,
@@ -217,11 +217,11 @@ namespace QFramework
 							isShowFrame = false,
 							isSubsequentStep = true,
 						};
-						BtnGrow1_lineupNum.onClick.AddListener(Guide5OnClick);
-						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, data3);
+						BtnGrow1_lineupNum.onClick.AddListener(Guide51OnClick);
+						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide51Data);
 						break;
 					case "5.2":
-						UIGameGuidePanelData data3_1 = new UIGameGuidePanelData()
+						UIGameGuidePanelData guide52Data = new UIGameGuidePanelData()
 						{
 							guideKey = 5,
 							isShowNextBtn = false,
@@ -231,10 +231,10 @@ namespace QFramework
 							isSubsequentStep = true,
 						};
 						BtnClose.onClick.AddListener(Guide52OnClick);
-						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, data3_1);
+						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide52Data);
 						break;
 					case "6.1":
-						UIGameGuidePanelData dataA = new UIGameGuidePanelData()
+						UIGameGuidePanelData guide61Data = new UIGameGuidePanelData()
 						{
 							guideKey = 6,
 							isShowNextBtn = false,
@@ -244,16 +244,16 @@ namespace QFramework
 							isSubsequentStep = true,
 						};
 						BtnGrow3_getCoin.onClick.AddListener(Guide6OnClickA);
-						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, dataA);
+						UIMgr.OpenPanel<UIGameGuidePanel>(UILevel.Toast, guide61Data);
 						break;
 				}
 			}
 		}
 		
-		void Guide5OnClick()
+		void Guide51OnClick()
 		{
 			UIMgr.ClosePanel<UIGameGuidePanel>();
-			BtnGrow1_lineupNum.onClick.RemoveListener(Guide5OnClick);
+			BtnGrow1_lineupNum.onClick.RemoveListener(Guide51OnClick);
 			EventMgr.Notify((int)EventEnum.OnGuideNext,"5.2");
 		}
 		

@@ -90,11 +90,11 @@ namespace QFramework
         }
         private void DisplayTime(float t)
         {
-            int one = (int)(t / 10);
-            int two = (int)(t % 10);
+            int tens = (int)(t / 10);
+            int units = (int)(t % 10);
 
-            Time_3.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.BabyGame, "game_no" + one);
-            Time_4.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.BabyGame, "game_no" + two);
+            Time_3.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.BabyGame, "game_no" + tens);
+            Time_4.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.BabyGame, "game_no" + units);
         }
         protected override void RegisterUIEvent()
         {

@@ -44,8 +44,8 @@ namespace QFramework
             int watched = 3 - BaseSingleton<UserDataManager>.instance.WelfareWatchAdsNum;
             for (int i = 0; i < quans.childCount; i++)
             {
-                Transform child2 = quans.GetChild(i);
-                child2.GetChild(0).gameObject.SetActiveOptimize(i + 1 <= watched);
+                Transform quan = quans.GetChild(i);
+                quan.GetChild(0).gameObject.SetActiveOptimize(i + 1 <= watched);
             }
 
             if (BaseSingleton<UserDataManager>.instance.WelfareWatchAdsNum == 0)
@@ -58,18 +58,18 @@ namespace QFramework
         }
         void RandomGift()
         {
-            List<GiftTemplate> list2 = GiftTemplate.Lis();
+            List<GiftTemplate> gifts = GiftTemplate.Lis();
             int allWeight = 0;
-            list2.ForEach((child) =>
+            gifts.ForEach((child) =>
             {
                 allWeight += child.weight;
             });
             int randomNum = Random.Range(1,allWeight+1);
             string key = string.Empty;
             int currentWeight = 0;
-            for (int i = 0; i < list2.Count; i++)
+            for (int i = 0; i < gifts.Count; i++)
             {
-                GiftTemplate rangeConfig = list2[i];
+                GiftTemplate rangeConfig = gifts[i];
                 currentWeight += rangeConfig.weight;
                 if (randomNum <= currentWeight)
                 {

@@ -78,10 +78,10 @@ namespace QFramework
                 jigsaw.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Card, config.img_name + "_" + (i + 1));
                 jigsaw.SetNativeSize();
                 int haveNum = cardInfo == null ? 0 : i == 0 ? cardInfo.Chip_1 : i == 1 ? cardInfo.Chip_2 : i == 2 ? cardInfo.Chip_3 : i == 3 ?cardInfo.Chip_4: i==4?cardInfo.Chip_5:0;
-                bool hasChip = mData.chip == i;
+                bool isDrawnChip = mData.chip == i;
                 jigsaw.transform.GetChild(0).GetComponent<Text>().text = string.Empty;
-                jigsaw.material = ((cardIsCollect || haveNum > 0) && !hasChip || hasChip && haveNum > 1) ? null : m_grayMaterial;
-                if (hasChip)
+                jigsaw.material = ((cardIsCollect || haveNum > 0) && !isDrawnChip || isDrawnChip && haveNum > 1) ? null : m_grayMaterial;
+                if (isDrawnChip)
                 {
                     m_animGo = GameObject.Instantiate(jigsaw.gameObject);
                     m_animGo.GetComponent<Image>().material = null;
@@ -162,17 +162,17 @@ namespace QFramework
                         {
                             EventMgr.Notify<bool>((int)EventEnum.NotifyShowGiftAnim, true);
                         }
-                        string iconPath = CardManager.instance.GetCustomerCardWithLottery();
-                        string[] para = iconPath.Split(new char[] { '_' });
-                        if (para != null && para.Length == 2)
+                        string key = CardManager.instance.GetCustomerCardWithLottery();
+                        string[] keySplitted = key.Split(new char[] { '_' });
+                        if (keySplitted != null && keySplitted.Length == 2)
                         {
-                            int first = int.Parse(para[0]);
-                            int sec = int.Parse(para[1]);
-                            UIGetGiftPanelData eggData = new UIGetGiftPanelData();
-                            eggData.cardKey = first;
-                            eggData.chip = sec;
-                            eggData.source = 2;
-                            UIMgr.OpenPanel<UIGetGiftPanel>(UILevel.Forward, eggData);
+                            int cardKey = int.Parse(keySplitted[0]);
+                            int chip = int.Parse(keySplitted[1]);
+                            UIGetGiftPanelData giftData = new UIGetGiftPanelData();
+                            giftData.cardKey = cardKey;
+                            giftData.chip = chip;
+                            giftData.source = 2;
+                            UIMgr.OpenPanel<UIGetGiftPanel>(UILevel.Forward, giftData);
                         }
                     }
             });
