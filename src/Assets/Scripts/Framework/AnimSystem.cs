@@ -68,7 +68,7 @@ public class AnimSystem
 					continue;
 				}
 				anim.passTime += delta;
-				float rate = anim.time > 0 ? Mathf01(anim.passTime / anim.time) : 1f;
+				float rate = anim.time > 0 ? Clamp01(anim.passTime / anim.time) : 1f;
 				if (anim.repeatType == RepeatType.PingPang && anim.doneCount % 2 == 1)
 				{
 					rate = 1f - rate;
@@ -104,7 +104,7 @@ public class AnimSystem
 		}
 	}
 
-	static float Mathf01(float value)
+	static float Clamp01(float value)
 	{
 		return value < 0 ? 0 : (value > 1 ? 1 : value);
 	}

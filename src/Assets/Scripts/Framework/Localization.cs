@@ -17,7 +17,7 @@ public static class Localization
 
 	public static event Action OnLocalize;
 
-	public static LanguageType GetCurrentLangageType()
+	public static LanguageType GetCurrentLanguageType()
 	{
 		return PlayerPrefs.GetString(LanguageKey, "en") == "ch" ? LanguageType.Chinese : LanguageType.English;
 	}
@@ -36,7 +36,7 @@ public static class Localization
 		{
 			return key;
 		}
-		return GetCurrentLangageType() == LanguageType.Chinese ? template.chinese : template.english;
+		return GetCurrentLanguageType() == LanguageType.Chinese ? template.chinese : template.english;
 	}
 }
 

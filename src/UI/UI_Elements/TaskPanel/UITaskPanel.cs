@@ -63,7 +63,7 @@ namespace QFramework
             }
 
             RectTransform parent = Content;
-            Transform childTmplate = Content.GetChild(0);
+            Transform childTemplate = Content.GetChild(0);
 
             int childIndex = 0;
             List<string> curTasks = BaseSingleton<TaskManager>.instance.GetCurTasks();
@@ -96,7 +96,7 @@ namespace QFramework
                 }
                 else
                 {
-                    var obj = GameObject.Instantiate(childTmplate);
+                    var obj = GameObject.Instantiate(childTemplate);
                     child = obj.transform;
                     child.SetParent(parent);
                     child.localScale = Vector3.one;

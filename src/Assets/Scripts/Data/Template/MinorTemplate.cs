@@ -24,15 +24,15 @@ public class MinorTemplate
     public static List<MinorTemplate> Lis(params object[] keys)
     {
         Dic();
-        string a = string.Empty;
+        string filterKeys = string.Empty;
         foreach (var item in keys)
         {
-            a = a + item.ToString() + ":";
+            filterKeys = filterKeys + item.ToString() + ":";
         }
         List<MinorTemplate> list = new List<MinorTemplate>();
         foreach (var item in msData)
         {
-            if ((item.Key.ToString() + ":").StartsWith(a))
+            if ((item.Key.ToString() + ":").StartsWith(filterKeys))
             {
                 list.Add(item.Value);
             }

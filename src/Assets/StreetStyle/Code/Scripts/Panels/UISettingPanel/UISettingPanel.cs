@@ -50,7 +50,7 @@ namespace QFramework
 		
 		void FlushDropdown()
 		{
-			switch (Localization.GetCurrentLangageType())
+			switch (Localization.GetCurrentLanguageType())
                         {
                             case Localization.LanguageType.Chinese:
                                 BtnDropdown.transform.Find("Label").GetComponent<Text>().text = "简体中文";
@@ -151,7 +151,7 @@ namespace QFramework
         
         void ChangeLanguage()
         {
-            switch (Localization.GetCurrentLangageType())
+            switch (Localization.GetCurrentLanguageType())
             {
                 case Localization.LanguageType.Chinese:
                     Localization.SwitchLanguage("en");
