@@ -15,7 +15,7 @@ public class TaskManager : BaseSingleton<TaskManager>
 
     public void Init()
     {
-        EventMgr.Register((int)EventEnum.MissionTaskFinishChange, () => FlushTasks_changeMap(BaseSingleton<UserDataManager>.instance.CurMissionId));
+        EventMgr.Register((int)EventEnum.MissionTaskFinishChange, () => FlushTasks_changeMap(UserDataManager.instance.CurMissionId));
         EventMgr.Register((int)EventEnum.OnCoinChanged, CheckRed);
     }
 
@@ -24,23 +24,23 @@ public class TaskManager : BaseSingleton<TaskManager>
     /// </summary>
     public List<string> GetCurTasks()
     {
-        if (BaseSingleton<UserDataManager>.instance.CurTasks != null && BaseSingleton<UserDataManager>.instance.CurTasks.Count > 0)
+        if (UserDataManager.instance.CurTasks != null && UserDataManager.instance.CurTasks.Count > 0)
         {
-            return BaseSingleton<UserDataManager>.instance.CurTasks;
+            return UserDataManager.instance.CurTasks;
         }
         List<string> keys = new List<string>();
         foreach (var item in TaskTemplate.Lis())
         {
             if (item.parent_task == 0)
             {
-                if (item.mission_id == 0 || item.mission_id == BaseSingleton<UserDataManager>.instance.CurMissionId)
+                if (item.mission_id == 0 || item.mission_id == UserDataManager.instance.CurMissionId)
                 {
                     keys.Add(item.key);
                 }
             }
         }
 
-        BaseSingleton<UserDataManager>.instance.CurTasks = keys;
+        UserDataManager.instance.CurTasks = keys;
         return keys;
     }
 
@@ -56,7 +56,7 @@ public class TaskManager : BaseSingleton<TaskManager>
             TaskTemplate task = TaskTemplate.Tem(key);
             if (task != null && task.mission_id == (curMissionId - 1))
             {
-                BaseSingleton<UserDataManager>.instance.CurTasks.Remove(key);
+                UserDataManager.instance.CurTasks.Remove(key);
             }
         }
 
@@ -64,9 +64,9 @@ public class TaskManager : BaseSingleton<TaskManager>
         {
             if (item.parent_task == 0)
             {
-                if (item.mission_id == BaseSingleton<UserDataManager>.instance.CurMissionId && !BaseSingleton<UserDataManager>.instance.CurTasks.Contains(item.key))
+                if (item.mission_id == UserDataManager.instance.CurMissionId && !UserDataManager.instance.CurTasks.Contains(item.key))
                 {
-                    BaseSingleton<UserDataManager>.instance.CurTasks.Add(item.key);
+                    UserDataManager.instance.CurTasks.Add(item.key);
                 }
             }
         }
@@ -74,12 +74,12 @@ public class TaskManager : BaseSingleton<TaskManager>
 
     public void TaskGetReward(string taskKey)
     {
-        BaseSingleton<UserDataManager>.instance.CurTasks.Remove(taskKey);
+        UserDataManager.instance.CurTasks.Remove(taskKey);
         DataCache.ForEach(data =>
         {
             if (data.parent_task.ToString() == taskKey)
             {
-                BaseSingleton<UserDataManager>.instance.CurTasks.Add(data.key);
+                UserDataManager.instance.CurTasks.Add(data.key);
             }
         });
     }
@@ -90,49 +90,49 @@ public class TaskManager : BaseSingleton<TaskManager>
         switch (condition)
         {
             case "dengji":
-                num = BaseSingleton<UserDataManager>.instance.Level;
+                num = UserDataManager.instance.Level;
                 break;
             case "jiage":       //门店等级
-                num = BaseSingleton<UserDataManager>.instance.Main_income_lv;
+                num = UserDataManager.instance.Main_income_lv;
                 break;
             case "sudu":
-                num = BaseSingleton<UserDataManager>.instance.Main_speed_lv;
+                num = UserDataManager.instance.Main_speed_lv;
                 break;
             case "shebei":      //主线设备数量等级
-                num = BaseSingleton<UserDataManager>.instance.Main_carrierNum_lv;
+                num = UserDataManager.instance.Main_carrierNum_lv;
                 break;
             case "renshu":      //专线人数等级
-                num = BaseSingleton<UserDataManager>.instance.Minor_lineCount_lv;
+                num = UserDataManager.instance.Minor_lineCount_lv;
                 break;
             case "pinlv":
-                num = BaseSingleton<UserDataManager>.instance.Minor_lineupRate_lv;
+                num = UserDataManager.instance.Minor_lineupRate_lv;
                 break;
             case "ewaishouru":  //专线饮品价格等级
-                num = BaseSingleton<UserDataManager>.instance.Minor_beverage_lv;
+                num = UserDataManager.instance.Minor_beverage_lv;
                 break;
             case "ewaisudu":    //专线饮品出杯速度等级
-                num = BaseSingleton<UserDataManager>.instance.Minor_speed_lv;
+                num = UserDataManager.instance.Minor_speed_lv;
                 break;
             case "zengjiaewaishouru":
-                num = BaseSingleton<UserDataManager>.instance.Minor_income_lv;
+                num = UserDataManager.instance.Minor_income_lv;
                 break;
             case "qiandao":
-                num = BaseSingleton<UserDataManager>.instance.Condition_qiandao_num;
+                num = UserDataManager.instance.Condition_qiandao_num;
                 break;
             case "lixian":
-                num = (int)BaseSingleton<UserDataManager>.instance.HireManagerLv;
+                num = (int)UserDataManager.instance.HireManagerLv;
                 break;
             case "lixianFirst":
-                num = BaseSingleton<UserDataManager>.instance.IsHireManager ? 1 : 0;
+                num = UserDataManager.instance.IsHireManager ? 1 : 0;
                 break;
             case "shipin":   //观看视频
-                num = BaseSingleton<UserDataManager>.instance.Condition_rewardAd_num;
+                num = UserDataManager.instance.Condition_rewardAd_num;
                 break;
             case "guanqia":  //关卡变为第几关
-                num = BaseSingleton<UserDataManager>.instance.CurMissionId >= execute_id ? 1 : 0;
+                num = UserDataManager.instance.CurMissionId >= execute_id ? 1 : 0;
                 break;
             case "kapai":    //任务执行值是卡牌id，检查改卡牌是否解锁
-                num = BaseSingleton<CardManager>.instance.IsGet(execute_id.ToString()) ? 1 : 0;
+                num = CardManager.instance.IsGet(execute_id.ToString()) ? 1 : 0;
                 break;
             default:
                 break;
@@ -145,13 +145,13 @@ public class TaskManager : BaseSingleton<TaskManager>
     public void CheckRed()
     {
         var result = false;
-        if (BaseSingleton<UserDataManager>.instance.CurTasks == null || BaseSingleton<UserDataManager>.instance.CurTasks.Count <= 0)
+        if (UserDataManager.instance.CurTasks == null || UserDataManager.instance.CurTasks.Count <= 0)
         {
             result = false;
         }
         else
         {
-            BaseSingleton<UserDataManager>.instance.CurTasks.ForEach(id =>
+            UserDataManager.instance.CurTasks.ForEach(id =>
             {
                 TaskTemplate template = TaskTemplate.Tem(id);
                 if (template != null)
@@ -163,9 +163,9 @@ public class TaskManager : BaseSingleton<TaskManager>
                             result = true;
                         }
 
-                        if (!BaseSingleton<UserDataManager>.instance.IsSentedTaskKeys(template.key))
+                        if (!UserDataManager.instance.IsSentedTaskKeys(template.key))
                         {
-                            MagicTavernHelper.Track("achievement", BaseSingleton<UserDataManager>.instance.CumulativeTime, template.key);
+                            MagicTavernHelper.Track("achievement", UserDataManager.instance.CumulativeTime, template.key);
                         }
                     }
                 }

@@ -23,7 +23,7 @@ namespace QFramework
 
         private void OnGuideNext(string guideKey)
         {
-            if (!BaseSingleton<UserDataManager>.instance.IsOpenGuide)
+            if (!UserDataManager.instance.IsOpenGuide)
             {
                 return;
             }
@@ -55,7 +55,7 @@ namespace QFramework
 
         protected override void OnOpen(IUIData uiData = null)
         {
-            BaseSingleton<TaskManager>.instance.CheckRed();
+            TaskManager.instance.CheckRed();
             for (int i = Content.childCount - 1; i >= 0; i--)
             {
                 Transform child = Content.GetChild(i);
@@ -66,7 +66,7 @@ namespace QFramework
             Transform childTemplate = Content.GetChild(0);
 
             int childIndex = 0;
-            List<string> curTasks = BaseSingleton<TaskManager>.instance.GetCurTasks();
+            List<string> curTasks = TaskManager.instance.GetCurTasks();
             curTasks.Sort((a,b) =>
             {
                 TaskTemplate tmpA = TaskTemplate.Tem(a);
@@ -75,8 +75,8 @@ namespace QFramework
                 {
                     return tmpA == tmpB ? 0 : tmpA == null ? 1 : -1;
                 }
-                float progressA = BaseSingleton<TaskManager>.instance.GetNumByCondition(tmpA.execute_condition,tmpA.execute_id) *1f/ tmpA.execute_value;
-                float progressB = BaseSingleton<TaskManager>.instance.GetNumByCondition(tmpB.execute_condition,tmpB.execute_id)*1f / tmpB.execute_value;
+                float progressA = TaskManager.instance.GetNumByCondition(tmpA.execute_condition,tmpA.execute_id) *1f/ tmpA.execute_value;
+                float progressB = TaskManager.instance.GetNumByCondition(tmpB.execute_condition,tmpB.execute_id)*1f / tmpB.execute_value;
                 var diff=progressA - progressB;
                 return diff < 0 ? 1 : diff > 0 ? -1 : 0;
             });
@@ -144,7 +144,7 @@ namespace QFramework
                 ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game, "money")
                 : UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game, "diamond");
             img.SetNativeSize();
-            int cur = BaseSingleton<TaskManager>.instance.GetNumByCondition(config.execute_condition, config.execute_id);
+            int cur = TaskManager.instance.GetNumByCondition(config.execute_condition, config.execute_id);
             bool isComplete = cur >= config.execute_value;
             button.GetComponent<Image>().sprite = isComplete
                 ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game, "button1")
@@ -156,16 +156,16 @@ namespace QFramework
             {
                 if (isComplete)
                 {
-                    BaseSingleton<TaskManager>.instance.TaskGetReward(key);
+                    TaskManager.instance.TaskGetReward(key);
                     if (config.reward == 2)
                     {
                         EventMgr.Notify((int)EventEnum.OpenPanel, 1, 0);
-                        BaseSingleton<CoinManager>.instance.AddCoin(config.value);
+                        CoinManager.instance.AddCoin(config.value);
                     }
                     else
                     {
-                        BaseSingleton<UserDataManager>.instance.Gem += int.Parse(config.value);
-                        MagicTavernHelper.Track("getDiamond",config.value, 2,BaseSingleton<UserDataManager>.instance.Gem,key);
+                        UserDataManager.instance.Gem += int.Parse(config.value);
+                        MagicTavernHelper.Track("getDiamond",config.value, 2,UserDataManager.instance.Gem,key);
                     }
 
                     Open();
@@ -189,12 +189,12 @@ namespace QFramework
 
         protected override void OnHide()
         {
-            BaseSingleton<TaskManager>.instance.CheckRed();
+            TaskManager.instance.CheckRed();
         }
 
         protected override void OnClose()
         {
-            BaseSingleton<TaskManager>.instance.CheckRed();
+            TaskManager.instance.CheckRed();
             EventMgr.Unregister<string>((int)EventEnum.OnGuideNext, OnGuideNext);
         }
     }

@@ -29,11 +29,11 @@ namespace QFramework
 			BtnHead.onClick.AddListener(() => UIMgr.OpenPanel<UIGetManager>(UILevel.Common));
 			BtnLevelUp.onClick.AddListener(() =>
 			{
-				BaseSingleton<UserDataManager>.instance.Level++;
-				int levelMax = MissionTemplate.Tem(BaseSingleton<UserDataManager>.instance.CurMissionId).level_max;
-				if (BaseSingleton<UserDataManager>.instance.Level > levelMax)
+				UserDataManager.instance.Level++;
+				int levelMax = MissionTemplate.Tem(UserDataManager.instance.CurMissionId).level_max;
+				if (UserDataManager.instance.Level > levelMax)
 				{
-					BaseSingleton<UserDataManager>.instance.Level = levelMax;
+					UserDataManager.instance.Level = levelMax;
 					return;
 				}
 				
@@ -42,9 +42,9 @@ namespace QFramework
 				BtnLevelUp.transform.parent.Find("Bg").gameObject.SetActiveOptimize(true);
 				UILevelUpPanelData levelUpPanelData=new UILevelUpPanelData();
 				levelUpPanelData.levelKey =
-					(BaseSingleton<UserDataManager>.instance.CurMissionId * 1000 +BaseSingleton<UserDataManager>.instance.Level).ToString();
+					(UserDataManager.instance.CurMissionId * 1000 +UserDataManager.instance.Level).ToString();
 				UIMgr.OpenPanel<UILevelUpPanel>(UILevel.Forward,levelUpPanelData);
-				MagicTavernHelper.Track("levelUp",BaseSingleton<UserDataManager>.instance.CumulativeTime
+				MagicTavernHelper.Track("levelUp",UserDataManager.instance.CumulativeTime
 					,0);
 			});
 			BtnShop.onClick.AddListener(() =>
@@ -75,11 +75,11 @@ namespace QFramework
 		private void OnPlayerLevelChange()
 		{
 
-			int levelMax = MissionTemplate.Tem(BaseSingleton<UserDataManager>.instance.CurMissionId).level_max;
-			bool isFirstLevelUp = BaseSingleton<UserDataManager>.instance.Level == 1 && !BtnLevelUp.gameObject.activeSelf;
-			BtnLevelUp.gameObject.SetActive(BaseSingleton<UserDataManager>.instance.Level < levelMax);
+			int levelMax = MissionTemplate.Tem(UserDataManager.instance.CurMissionId).level_max;
+			bool isFirstLevelUp = UserDataManager.instance.Level == 1 && !BtnLevelUp.gameObject.activeSelf;
+			BtnLevelUp.gameObject.SetActive(UserDataManager.instance.Level < levelMax);
 			BtnLevelUp.transform.parent.Find("Bg").gameObject.SetActiveOptimize(
-				BaseSingleton<UserDataManager>.instance.Level >= levelMax);
+				UserDataManager.instance.Level >= levelMax);
 
 			BtnShop.gameObject.SetActiveOptimize(false);
 			if (isFirstLevelUp)
@@ -95,7 +95,7 @@ namespace QFramework
 		
 		private void OnGuideNext(string guideKey)
 		{
-			if (!BaseSingleton<UserDataManager>.instance.IsOpenGuide)
+			if (!UserDataManager.instance.IsOpenGuide)
 			{
 				return;
 			}
@@ -121,29 +121,29 @@ namespace QFramework
 
 		private void FlushCoinDisplay()
 		{
-			int levelMax = MissionTemplate.Tem(BaseSingleton<UserDataManager>.instance.CurMissionId).level_max;
-			TotalCoin.text = UnitConversion.StringDisplay(BaseSingleton<UserDataManager>.instance.TotalCoin.GetValue());
-			TotalGem.text = BaseSingleton<UserDataManager>.instance.Gem.ToString();
-			TextLevel.text = BaseSingleton<UserDataManager>.instance.Level >= levelMax
+			int levelMax = MissionTemplate.Tem(UserDataManager.instance.CurMissionId).level_max;
+			TotalCoin.text = UnitConversion.StringDisplay(UserDataManager.instance.TotalCoin.GetValue());
+			TotalGem.text = UserDataManager.instance.Gem.ToString();
+			TextLevel.text = UserDataManager.instance.Level >= levelMax
 				? "MAX"
-				: BaseSingleton<UserDataManager>.instance.Level.ToString();
-			int key = BaseSingleton<UserDataManager>.instance.CurMissionId * 1000 + BaseSingleton<UserDataManager>.instance.Level;
+				: UserDataManager.instance.Level.ToString();
+			int key = UserDataManager.instance.CurMissionId * 1000 + UserDataManager.instance.Level;
 			MissionLevelTemplate config = MissionLevelTemplate.Tem(key.ToString());
 			if (config == null)
 			{
 				return;
 			}
 
-			int min = BaseSingleton<UserDataManager>.instance.Level == 1
+			int min = UserDataManager.instance.Level == 1
 				? 0
 				: MissionLevelTemplate.Tem((key - 1).ToString()).max_level;
-			Slider.value = (BaseSingleton<UserDataManager>.instance.TotalExp - min) * 1f / (config.max_level - min);
+			Slider.value = (UserDataManager.instance.TotalExp - min) * 1f / (config.max_level - min);
 		}
 
 		protected override void OnOpen(IUIData uiData = null)
 		{
 			FlushCoinDisplay();
-			BaseSingleton<UserDataManager>.instance.AddExp(0);
+			UserDataManager.instance.AddExp(0);
 		}
 
 		protected override void OnShow()

@@ -65,17 +65,17 @@ namespace QFramework
 	        BtnGet.onClick.AddListener(() =>
 	        {
 		        AddCoinAndClose();
-		        MagicTavernHelper.Track("levelUp",BaseSingleton<UserDataManager>.instance.CumulativeTime,1);
+		        MagicTavernHelper.Track("levelUp",UserDataManager.instance.CumulativeTime,1);
 	        });
 	        BtnGetAD.onClick.AddListener(() =>
 	        {
-		        MagicTavernHelper.Track("levelUp",BaseSingleton<UserDataManager>.instance.CumulativeTime,2);
+		        MagicTavernHelper.Track("levelUp",UserDataManager.instance.CumulativeTime,2);
 		        AdsManager.ShowRewardAds(ERewardVideoType.GetAdsRewardInLevelUp,success =>
 		        {
 			        if (success)
 			        {
 				        AddCoinAndClose(true);
-				        MagicTavernHelper.Track("levelUp",BaseSingleton<UserDataManager>.instance.CumulativeTime,3);
+				        MagicTavernHelper.Track("levelUp",UserDataManager.instance.CumulativeTime,3);
 			        }
 		        });
 	        });
@@ -83,10 +83,10 @@ namespace QFramework
 
         void AddCoinAndClose(bool isAd = false)
         {
-	        BaseSingleton<CoinManager>.instance.AddCoin(levelConfig.levelreward*(isAd?mulAD:1));
+	        CoinManager.instance.AddCoin(levelConfig.levelreward*(isAd?mulAD:1));
 	        CloseSelf();
 	        EventMgr.Notify((int)EventEnum.HideUITipHandler,1,0);
-	        BaseSingleton<UserDataManager>.instance.AfterLevelUp();
+	        UserDataManager.instance.AfterLevelUp();
         }
 
         protected override void OnShow()

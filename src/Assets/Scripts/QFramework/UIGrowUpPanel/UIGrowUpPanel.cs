@@ -21,9 +21,9 @@ namespace QFramework
 		protected override void OnInit(IUIData uiData)
 		{
 			mData = uiData as UIGrowUpPanelData ?? new UIGrowUpPanelData();
-			if (BaseSingleton<UserDataManager>.instance.IsGuideLinliaoji5)
+			if (UserDataManager.instance.IsGuideLinliaoji5)
 			{
-				BaseSingleton<UserDataManager>.instance.IsGuideLinliaoji5 = false;
+				UserDataManager.instance.IsGuideLinliaoji5 = false;
 				MagicTavernHelper.Track("newGuide",5,1);
 				if (!AbTest.IsDifferentiation())
 				{
@@ -34,9 +34,9 @@ namespace QFramework
 				}
 			}
 
-			if (BaseSingleton<UserDataManager>.instance.IsGuideLinliaoji6)
+			if (UserDataManager.instance.IsGuideLinliaoji6)
 			{
-				BaseSingleton<UserDataManager>.instance.IsGuideLinliaoji6 = false;
+				UserDataManager.instance.IsGuideLinliaoji6 = false;
 				MagicTavernHelper.Track("newGuide",7,1);
 				Timer.DelayCallBack(0.2f,_ =>
 				{
@@ -57,7 +57,7 @@ namespace QFramework
 			{
 				CloseSelf();
 				
-				if (BaseSingleton<UserDataManager>.instance.LastSignInDate == DateTime.MinValue && AbTest.IsDifferentiation())
+				if (UserDataManager.instance.LastSignInDate == DateTime.MinValue && AbTest.IsDifferentiation())
 				{
 					Timer.DelayCallBack(0.2f,_ =>
 					{
@@ -74,10 +74,10 @@ namespace QFramework
 			BtnGrow1_lineupNum.onClick.AddListener(() =>
 			{
 				if (!IsLvMax_LineupNum() 
-				    && BaseSingleton<CoinManager>.instance.IsEnoughToBuy(UseCoinType.minor_lineCount))
+				    && CoinManager.instance.IsEnoughToBuy(UseCoinType.minor_lineCount))
 				{
-					BaseSingleton<UserDataManager>.instance.Minor_lineCount_lv++;
-					BaseSingleton<UserDataManager>.instance.IsOpenRailing = true;
+					UserDataManager.instance.Minor_lineCount_lv++;
+					UserDataManager.instance.IsOpenRailing = true;
 					FlushData();
 				}
 			});
@@ -85,10 +85,10 @@ namespace QFramework
 			BtnGrow2_lineupRate.onClick.AddListener(() =>
 			{
 				if (!IsLvMax_LineupRate() 
-				    && BaseSingleton<CoinManager>.instance.IsEnoughToBuy(UseCoinType.minor_lineRate))
+				    && CoinManager.instance.IsEnoughToBuy(UseCoinType.minor_lineRate))
 				{
-					BaseSingleton<UserDataManager>.instance.Minor_lineupRate_lv++;
-					BaseSingleton<UserDataManager>.instance.IsOpenHorn = true;
+					UserDataManager.instance.Minor_lineupRate_lv++;
+					UserDataManager.instance.IsOpenHorn = true;
 					FlushData();
 				}
 			});
@@ -96,10 +96,10 @@ namespace QFramework
 			BtnGrow3_getCoin.onClick.AddListener(() =>
 			{
 				if (!IsLvMax_Beverage()  
-				    && BaseSingleton<CoinManager>.instance.IsEnoughToBuy(UseCoinType.minor_beverage))
+				    && CoinManager.instance.IsEnoughToBuy(UseCoinType.minor_beverage))
 				{
-					BaseSingleton<UserDataManager>.instance.Minor_beverage_lv++;
-					BaseSingleton<UserDataManager>.instance.IsOpenLannes = true;
+					UserDataManager.instance.Minor_beverage_lv++;
+					UserDataManager.instance.IsOpenLannes = true;
 
 					FlushData();
 				}
@@ -108,10 +108,10 @@ namespace QFramework
 			BtnGrow4_customSpeed.onClick.AddListener(() =>
 			{
 				if (!IsLvMax_MinorSpeed()  
-				    && BaseSingleton<CoinManager>.instance.IsEnoughToBuy(UseCoinType.minor_speed))
+				    && CoinManager.instance.IsEnoughToBuy(UseCoinType.minor_speed))
 				{
-					BaseSingleton<UserDataManager>.instance.Minor_speed_lv++;
-					BaseSingleton<UserDataManager>.instance.IsOpenGift = true;
+					UserDataManager.instance.Minor_speed_lv++;
+					UserDataManager.instance.IsOpenGift = true;
 
 					FlushData();
 				}
@@ -120,10 +120,10 @@ namespace QFramework
 			BtnGrow5_customEarn.onClick.AddListener(() =>
 			{
 				if (!IsLvMax_MinorIncome()  
-				    && BaseSingleton<CoinManager>.instance.IsEnoughToBuy(UseCoinType.minor_income))
+				    && CoinManager.instance.IsEnoughToBuy(UseCoinType.minor_income))
 				{
-					BaseSingleton<UserDataManager>.instance.Minor_income_lv++;
-					BaseSingleton<UserDataManager>.instance.IsOpenAir = true;
+					UserDataManager.instance.Minor_income_lv++;
+					UserDataManager.instance.IsOpenAir = true;
 
 					FlushData();
 				}
@@ -140,7 +140,7 @@ namespace QFramework
 
 		void OnGuideNext(string guideKey)
 		{
-			if (!BaseSingleton<UserDataManager>.instance.IsOpenGuide)
+			if (!UserDataManager.instance.IsOpenGuide)
 			{
 				return;
 			}
@@ -287,30 +287,30 @@ namespace QFramework
 		void FlushData()
 		{
 			//当前数值
-			TextGrow1_lineupNum.text = string.Format("{0}",BaseSingleton<UserDataManager>.instance.GetlineCount(false));
-			TextGrow2_lineupRate.text = string.Format("{0:G7}%",BaseSingleton<UserDataManager>.instance.GetlineRate(false)*100);
-			TextGrow3_getCoin.text = string.Format("{0}",BaseSingleton<UserDataManager>.instance.GetBeverageIncome(false));
-			TextGrow4_customSpeed.text = string.Format("{0:G7}%",BaseSingleton<UserDataManager>.instance.GetMinorSpeed(false)*100);
-			TextGrow5_customEarn.text = string.Format("{0:G7}%",BaseSingleton<UserDataManager>.instance.GetBeverageIncomeRise(false)*100);
+			TextGrow1_lineupNum.text = string.Format("{0}",UserDataManager.instance.GetlineCount(false));
+			TextGrow2_lineupRate.text = string.Format("{0:G7}%",UserDataManager.instance.GetlineRate(false)*100);
+			TextGrow3_getCoin.text = string.Format("{0}",UserDataManager.instance.GetBeverageIncome(false));
+			TextGrow4_customSpeed.text = string.Format("{0:G7}%",UserDataManager.instance.GetMinorSpeed(false)*100);
+			TextGrow5_customEarn.text = string.Format("{0:G7}%",UserDataManager.instance.GetBeverageIncomeRise(false)*100);
             
 			//下次数值
 			TextGrow1_lineupNum.transform.Find("TextGrow1_lineupNumNext").GetComponent<LocalizationText>().text 
-				= IsLvMax_LineupNum() ?  "MAX" : BaseSingleton<UserDataManager>.instance.GetlineCount(true).ToString();
+				= IsLvMax_LineupNum() ?  "MAX" : UserDataManager.instance.GetlineCount(true).ToString();
 			TextGrow2_lineupRate.transform.Find("TextGrow1_lineupNumNext").GetComponent<LocalizationText>().text 
-				= IsLvMax_LineupRate() ?  "MAX" : string.Format("{0:G7}%",BaseSingleton<UserDataManager>.instance.GetlineRate(true)*100);
+				= IsLvMax_LineupRate() ?  "MAX" : string.Format("{0:G7}%",UserDataManager.instance.GetlineRate(true)*100);
 			TextGrow3_getCoin.transform.Find("TextGrow1_lineupNumNext").GetComponent<LocalizationText>().text 
-				= IsLvMax_Beverage() ?  "MAX" : BaseSingleton<UserDataManager>.instance.GetBeverageIncome(true).ToString();
+				= IsLvMax_Beverage() ?  "MAX" : UserDataManager.instance.GetBeverageIncome(true).ToString();
 			TextGrow4_customSpeed.transform.Find("TextGrow1_lineupNumNext").GetComponent<LocalizationText>().text 
-				= IsLvMax_MinorSpeed() ?  "MAX" : string.Format("{0:G7}%",BaseSingleton<UserDataManager>.instance.GetMinorSpeed(true)*100);
+				= IsLvMax_MinorSpeed() ?  "MAX" : string.Format("{0:G7}%",UserDataManager.instance.GetMinorSpeed(true)*100);
 			TextGrow5_customEarn.transform.Find("TextGrow1_lineupNumNext").GetComponent<LocalizationText>().text 
-				= IsLvMax_MinorIncome() ?  "MAX" : string.Format("{0:G7}%",BaseSingleton<UserDataManager>.instance.GetBeverageIncomeRise(true)*100);
+				= IsLvMax_MinorIncome() ?  "MAX" : string.Format("{0:G7}%",UserDataManager.instance.GetBeverageIncomeRise(true)*100);
             
 			//升级需要的金币
-			TextNeedCoin1.text = IsLvMax_LineupNum() ? "MAX" : UnitConversion.StringDisplay(BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_lineCount).GetValue());
-			TextNeedCoin2.text = IsLvMax_LineupRate() ? "MAX" : UnitConversion.StringDisplay(BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_lineRate).GetValue());
-			TextNeedCoin3.text = IsLvMax_Beverage() ? "MAX" : UnitConversion.StringDisplay(BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_beverage).GetValue());
-			TextNeedCoin4.text = IsLvMax_MinorSpeed() ? "MAX" : UnitConversion.StringDisplay(BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_speed).GetValue());
-			TextNeedCoin5.text = IsLvMax_MinorIncome() ? "MAX" : UnitConversion.StringDisplay(BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_income).GetValue());
+			TextNeedCoin1.text = IsLvMax_LineupNum() ? "MAX" : UnitConversion.StringDisplay(CoinManager.instance.GetNeedCoin(UseCoinType.minor_lineCount).GetValue());
+			TextNeedCoin2.text = IsLvMax_LineupRate() ? "MAX" : UnitConversion.StringDisplay(CoinManager.instance.GetNeedCoin(UseCoinType.minor_lineRate).GetValue());
+			TextNeedCoin3.text = IsLvMax_Beverage() ? "MAX" : UnitConversion.StringDisplay(CoinManager.instance.GetNeedCoin(UseCoinType.minor_beverage).GetValue());
+			TextNeedCoin4.text = IsLvMax_MinorSpeed() ? "MAX" : UnitConversion.StringDisplay(CoinManager.instance.GetNeedCoin(UseCoinType.minor_speed).GetValue());
+			TextNeedCoin5.text = IsLvMax_MinorIncome() ? "MAX" : UnitConversion.StringDisplay(CoinManager.instance.GetNeedCoin(UseCoinType.minor_income).GetValue());
 
 			TextGrow1_lineupNum.transform.GetChild(0).gameObject.SetActiveOptimize(!IsLvMax_LineupNum());
 			TextGrow1_lineupNum.transform.GetChild(1).gameObject.SetActiveOptimize(!IsLvMax_LineupNum());
@@ -325,62 +325,62 @@ namespace QFramework
 
 			//显示需要的玩家等级
 			TextGrow1_needLv.text = string.Format(Localization.Get("1121"),
-				BaseSingleton<UserDataManager>.instance.Level+1);
+				UserDataManager.instance.Level+1);
 			TextGrow2_needLv.text = string.Format(Localization.Get("1121"),
-				BaseSingleton<UserDataManager>.instance.Level+1);
+				UserDataManager.instance.Level+1);
 			TextGrow3_needLv.text = string.Format(Localization.Get("1121"),
-				Math.Max(BaseSingleton<UserDataManager>.instance.Level+1
+				Math.Max(UserDataManager.instance.Level+1
 					,GlobalTemplate.Tem("lannes_lock_level").goobal_num));
 			TextGrow4_needLv.text = string.Format(Localization.Get("1121"),
-				Math.Max(BaseSingleton<UserDataManager>.instance.Level+1
+				Math.Max(UserDataManager.instance.Level+1
 					,GlobalTemplate.Tem("extra_speed_lock_level").goobal_num));
 			TextGrow5_needLv.text = string.Format(Localization.Get("1121"),
-				Math.Max(BaseSingleton<UserDataManager>.instance.Level+1
+				Math.Max(UserDataManager.instance.Level+1
 					,GlobalTemplate.Tem("extra_price_lock_level").goobal_num));
 
 			BtnGrow1_lineupNum.gameObject.SetActiveOptimize(true);
 			BtnGrow2_lineupRate.gameObject.SetActiveOptimize(true);
-			BtnGrow3_getCoin.gameObject.SetActiveOptimize(1==1 && BaseSingleton<UserDataManager>.instance.Level 
+			BtnGrow3_getCoin.gameObject.SetActiveOptimize(1==1 && UserDataManager.instance.Level 
 			                                                       >= GlobalTemplate.Tem("lannes_lock_level").goobal_num);
-			BtnGrow4_customSpeed.gameObject.SetActiveOptimize(1==1 && BaseSingleton<UserDataManager>.instance.Level 
+			BtnGrow4_customSpeed.gameObject.SetActiveOptimize(1==1 && UserDataManager.instance.Level 
 			                                                       >= GlobalTemplate.Tem("extra_speed_lock_level").goobal_num);
-			BtnGrow5_customEarn.gameObject.SetActiveOptimize(1==1 && BaseSingleton<UserDataManager>.instance.Level 
+			BtnGrow5_customEarn.gameObject.SetActiveOptimize(1==1 && UserDataManager.instance.Level 
 			                                                      >= GlobalTemplate.Tem("extra_price_lock_level").goobal_num);
             
 			//升级按钮是否显示蓝色
-			BtnGrow1_lineupNum.GetComponent<Image>().sprite =  (!IsLvMax_LineupNum() && (BaseSingleton<UserDataManager>.instance.TotalCoin > BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_lineCount) || BaseSingleton<UserDataManager>.instance.TotalCoin == BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_lineCount))) ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button1"):UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button3");
-			BtnGrow2_lineupRate.GetComponent<Image>().sprite =  (!IsLvMax_LineupRate() && (BaseSingleton<UserDataManager>.instance.TotalCoin > BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_lineRate) || BaseSingleton<UserDataManager>.instance.TotalCoin == BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_lineRate) )) ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button1"):UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button3");
-			BtnGrow3_getCoin.GetComponent<Image>().sprite =  (!IsLvMax_Beverage() && (BaseSingleton<UserDataManager>.instance.TotalCoin > BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_beverage) || BaseSingleton<UserDataManager>.instance.TotalCoin == BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_beverage)) ) ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button1"):UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button3");
-			BtnGrow4_customSpeed.GetComponent<Image>().sprite =  (!IsLvMax_MinorSpeed() && (BaseSingleton<UserDataManager>.instance.TotalCoin > BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_speed) || BaseSingleton<UserDataManager>.instance.TotalCoin == BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_speed))) ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button1"):UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button3");
-			BtnGrow5_customEarn.GetComponent<Image>().sprite =  (!IsLvMax_MinorIncome() && (BaseSingleton<UserDataManager>.instance.TotalCoin > BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_income) || BaseSingleton<UserDataManager>.instance.TotalCoin == BaseSingleton<CoinManager>.instance.GetNeedCoin(UseCoinType.minor_income) )) ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button1"):UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button3");
+			BtnGrow1_lineupNum.GetComponent<Image>().sprite =  (!IsLvMax_LineupNum() && (UserDataManager.instance.TotalCoin > CoinManager.instance.GetNeedCoin(UseCoinType.minor_lineCount) || UserDataManager.instance.TotalCoin == CoinManager.instance.GetNeedCoin(UseCoinType.minor_lineCount))) ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button1"):UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button3");
+			BtnGrow2_lineupRate.GetComponent<Image>().sprite =  (!IsLvMax_LineupRate() && (UserDataManager.instance.TotalCoin > CoinManager.instance.GetNeedCoin(UseCoinType.minor_lineRate) || UserDataManager.instance.TotalCoin == CoinManager.instance.GetNeedCoin(UseCoinType.minor_lineRate) )) ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button1"):UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button3");
+			BtnGrow3_getCoin.GetComponent<Image>().sprite =  (!IsLvMax_Beverage() && (UserDataManager.instance.TotalCoin > CoinManager.instance.GetNeedCoin(UseCoinType.minor_beverage) || UserDataManager.instance.TotalCoin == CoinManager.instance.GetNeedCoin(UseCoinType.minor_beverage)) ) ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button1"):UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button3");
+			BtnGrow4_customSpeed.GetComponent<Image>().sprite =  (!IsLvMax_MinorSpeed() && (UserDataManager.instance.TotalCoin > CoinManager.instance.GetNeedCoin(UseCoinType.minor_speed) || UserDataManager.instance.TotalCoin == CoinManager.instance.GetNeedCoin(UseCoinType.minor_speed))) ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button1"):UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button3");
+			BtnGrow5_customEarn.GetComponent<Image>().sprite =  (!IsLvMax_MinorIncome() && (UserDataManager.instance.TotalCoin > CoinManager.instance.GetNeedCoin(UseCoinType.minor_income) || UserDataManager.instance.TotalCoin == CoinManager.instance.GetNeedCoin(UseCoinType.minor_income) )) ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button1"):UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game,"button3");
 
-			lvText1.text = $"LV.{BaseSingleton<UserDataManager>.instance.Minor_lineCount_lv}";
-			lvText2.text = $"LV.{BaseSingleton<UserDataManager>.instance.Minor_lineupRate_lv}";
-			lvText3.text = $"LV.{BaseSingleton<UserDataManager>.instance.Minor_beverage_lv}";
-			lvText4.text = $"LV.{BaseSingleton<UserDataManager>.instance.Minor_speed_lv}";
-			lvText5.text = $"LV.{BaseSingleton<UserDataManager>.instance.Minor_income_lv}";
+			lvText1.text = $"LV.{UserDataManager.instance.Minor_lineCount_lv}";
+			lvText2.text = $"LV.{UserDataManager.instance.Minor_lineupRate_lv}";
+			lvText3.text = $"LV.{UserDataManager.instance.Minor_beverage_lv}";
+			lvText4.text = $"LV.{UserDataManager.instance.Minor_speed_lv}";
+			lvText5.text = $"LV.{UserDataManager.instance.Minor_income_lv}";
 		}
 		
 		bool IsLvMax_LineupNum()
 		{
-			return (BaseSingleton<UserDataManager>.instance.Minor_lineCount_lv >= BaseSingleton<UserDataManager>.instance.GetMinor_lv_max());
+			return (UserDataManager.instance.Minor_lineCount_lv >= UserDataManager.instance.GetMinor_lv_max());
 		}
 		bool IsLvMax_LineupRate()
 		{
-			return (BaseSingleton<UserDataManager>.instance.Minor_lineupRate_lv >= BaseSingleton<UserDataManager>.instance.GetMinor_lv_max());
+			return (UserDataManager.instance.Minor_lineupRate_lv >= UserDataManager.instance.GetMinor_lv_max());
 		}
 		bool IsLvMax_Beverage()
 		{
-			return (BaseSingleton<UserDataManager>.instance.Minor_beverage_lv >= BaseSingleton<UserDataManager>.instance.GetMinor_lv_max());
+			return (UserDataManager.instance.Minor_beverage_lv >= UserDataManager.instance.GetMinor_lv_max());
 		}
 		bool IsLvMax_MinorSpeed()
 		{
-			return (BaseSingleton<UserDataManager>.instance.Minor_speed_lv >= BaseSingleton<UserDataManager>.instance.GetMinor_lv_max());
+			return (UserDataManager.instance.Minor_speed_lv >= UserDataManager.instance.GetMinor_lv_max());
 		}
 
 		bool IsLvMax_MinorIncome()
 		{
-			return (BaseSingleton<UserDataManager>.instance.Minor_income_lv >= BaseSingleton<UserDataManager>.instance.GetMinor_lv_max());
+			return (UserDataManager.instance.Minor_income_lv >= UserDataManager.instance.GetMinor_lv_max());
 		}
 		protected override void OnShow()
 		{

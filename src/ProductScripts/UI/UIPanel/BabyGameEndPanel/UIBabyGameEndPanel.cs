@@ -52,7 +52,7 @@ namespace QFramework
             //埋点
             MagicTavernHelper.Track("minigameEnd", 30, 1, mData.Score, mGrade, mGotNum);
             //获得钻石
-            MagicTavernHelper.Track("getDiamond", mGotNum, (int)ECurCurrency.eBabyGame, BaseSingleton<UserDataManager>.instance.Gem, string.Empty);
+            MagicTavernHelper.Track("getDiamond", mGotNum, (int)ECurCurrency.eBabyGame, UserDataManager.instance.Gem, string.Empty);
         }
 
         protected override void RegisterUIEvent()
@@ -77,7 +77,7 @@ namespace QFramework
 
         private void GetRewardAndClose(int mul)
         {
-            BaseSingleton<UserDataManager>.instance.Gem += mGotNum * mul;
+            UserDataManager.instance.Gem += mGotNum * mul;
             CloseSelf();
             UIMgr.ClosePanel<UIBabyGamePanel>();
         }
@@ -85,11 +85,11 @@ namespace QFramework
         protected override void OnShow()
         {
             ScoreText.text = mData.Score.ToString();
-            bool isNewGrade = mData.Score > BaseSingleton<UserDataManager>.instance.BabyGameBallNewGrade;
+            bool isNewGrade = mData.Score > UserDataManager.instance.BabyGameBallNewGrade;
             NewGrade.gameObject.SetActiveOptimize(isNewGrade);
             if (isNewGrade)
             {
-                BaseSingleton<UserDataManager>.instance.BabyGameBallNewGrade = mData.Score;
+                UserDataManager.instance.BabyGameBallNewGrade = mData.Score;
             }
         }
         protected override void OnHide()

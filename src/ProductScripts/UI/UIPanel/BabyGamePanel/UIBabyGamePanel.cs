@@ -44,15 +44,15 @@ namespace QFramework
             DisplayScore();
 
             mIsDoing = true;
-            BaseSingleton<UserDataManager>.instance.BabyGameBallCDTime = GlobalTemplate.Tem("game001_cd").goobal_num;
-            BaseSingleton<UserDataManager>.instance.IsBabyGameStop = false;
+            UserDataManager.instance.BabyGameBallCDTime = GlobalTemplate.Tem("game001_cd").goobal_num;
+            UserDataManager.instance.IsBabyGameStop = false;
             EventMgr.Notify((int)EventEnum.FlushBabyGame);
 
             MagicTavernHelper.Track("minigameStart");
         }
         private void Update()
         {
-            if (mIsDoing && !BaseSingleton<UserDataManager>.instance.IsBabyGameStop)
+            if (mIsDoing && !UserDataManager.instance.IsBabyGameStop)
             {
                 if (mTime >= 10 && mTime < 20)
                 {

@@ -22,11 +22,11 @@ namespace QFramework
 
         protected override void OnOpen(IUIData uiData)
         {
-            BaseSingleton<UserDataManager>.instance.IsBabyGameStop = true;
+            UserDataManager.instance.IsBabyGameStop = true;
 
             BtnYes.onClick.AddListener(() =>
             {
-                BaseSingleton<UserDataManager>.instance.IsBabyGameStop = false;
+                UserDataManager.instance.IsBabyGameStop = false;
                 UIMgr.ClosePanel<UIBabyGamePanel>();
                 MagicTavernHelper.Track("minigameEnd", mData.playingTime, 0, mData.curScore, string.Empty, 0);
                 CloseSelf();
@@ -34,7 +34,7 @@ namespace QFramework
 
             BtnNo.onClick.AddListener(() =>
             {
-                BaseSingleton<UserDataManager>.instance.IsBabyGameStop = false;
+                UserDataManager.instance.IsBabyGameStop = false;
                 CloseSelf();
             });
         }

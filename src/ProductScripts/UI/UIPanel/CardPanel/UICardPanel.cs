@@ -57,9 +57,9 @@ namespace QFramework
 
 		private void InitChild(Transform child, string key)
 		{
-			bool isSecret = int.Parse(key) <= 110 && int.Parse(key) >= (101 + 2 * BaseSingleton<UserDataManager>.instance.CurMissionId) ? true : false;
+			bool isSecret = int.Parse(key) <= 110 && int.Parse(key) >= (101 + 2 * UserDataManager.instance.CurMissionId) ? true : false;
 			FluidTemplate fluidTem = FluidTemplate.Tem(key);
-			CardStruct data = BaseSingleton<CardManager>.instance.GetCardById(int.Parse(fluidTem.key));
+			CardStruct data = CardManager.instance.GetCardById(int.Parse(fluidTem.key));
 
 			GameObject template = null;
 			if (fluidTem.chip_num == 4)
@@ -84,9 +84,9 @@ namespace QFramework
 			int level = data == null ? 0 : data.Level;
 			level = Math.Min(fluidTem.level_max, level);
 			desText.gameObject.SetActive(true);
-			desText.text = isSecret ? string.Empty : string.Format(BaseSingleton<CardManager>.instance.GetBuffDes((CardBuff)fluidTem.effect_type), int.Parse(GameCommon.StringToList_comma(fluidTem.effect_value)[level == 0 ? 1 : level]) / (fluidTem.effect_type == 3 || fluidTem.effect_type == 4 ? 1000f : 100));
+			desText.text = isSecret ? string.Empty : string.Format(CardManager.instance.GetBuffDes((CardBuff)fluidTem.effect_type), int.Parse(GameCommon.StringToList_comma(fluidTem.effect_value)[level == 0 ? 1 : level]) / (fluidTem.effect_type == 3 || fluidTem.effect_type == 4 ? 1000f : 100));
 			nameText.text = Localization.Get(isSecret ? "5015" : fluidTem.name.ToString());
-			if (isSecret && fluidTem.mission_unlock > BaseSingleton<UserDataManager>.instance.CurMissionId)
+			if (isSecret && fluidTem.mission_unlock > UserDataManager.instance.CurMissionId)
 			{
 				nameText.text = string.Format(Localization.Get("5016"), Localization.Get(MissionTemplate.Tem(fluidTem.mission_unlock.ToString()).mission_name.ToString()));
 			}

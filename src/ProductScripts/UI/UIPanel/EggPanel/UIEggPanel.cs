@@ -30,7 +30,7 @@ namespace QFramework
             Timer.AddTimer(2.0f, false, 1, "eggClose", (object[] objs) =>
             {
                 CloseSelf();
-                string key = BaseSingleton<CardManager>.instance.GetCustomerCardWithLottery();
+                string key = CardManager.instance.GetCustomerCardWithLottery();
                 string[] keySplitted = key.Split('_');
                 if (keySplitted != null && keySplitted.Length == 2)
                 {

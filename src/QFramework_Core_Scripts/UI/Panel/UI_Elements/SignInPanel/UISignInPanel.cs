@@ -53,12 +53,12 @@ namespace QFramework
         /// <summary>
         /// 今天能否签到
         /// </summary>
-        bool CanSignIn => !BaseSingleton<UserDataManager>.instance.IsToday(BaseSingleton<UserDataManager>.instance.LastSignInDate);
+        bool CanSignIn => !UserDataManager.instance.IsToday(UserDataManager.instance.LastSignInDate);
 
         /// <summary>
         /// 今天是七天里的第几天（从0起）：已签到的次数，七天一轮
         /// </summary>
-        int Today => (BaseSingleton<UserDataManager>.instance.Condition_qiandao_num - (CanSignIn ? 0 : 1)) % 7;
+        int Today => (UserDataManager.instance.Condition_qiandao_num - (CanSignIn ? 0 : 1)) % 7;
 
         void FlushPanel()
         {
@@ -83,11 +83,11 @@ namespace QFramework
             DailyTemplate config = DailyTemplate.Tem(Today + 1);
             if (config.ItemId == GemItemId)
             {
-                BaseSingleton<UserDataManager>.instance.Gem += config.ItemNum * mul;
+                UserDataManager.instance.Gem += config.ItemNum * mul;
             }
-            BaseSingleton<UserDataManager>.instance.LastSignInDate = DateTime.Now;
-            BaseSingleton<UserDataManager>.instance.Condition_qiandao_num++;
-            BaseSingleton<UserDataManager>.instance.SaveUserData();
+            UserDataManager.instance.LastSignInDate = DateTime.Now;
+            UserDataManager.instance.Condition_qiandao_num++;
+            UserDataManager.instance.SaveUserData();
             EventMgr.Notify((int)EventEnum.FlushSignIn);
             FlushPanel();
         }

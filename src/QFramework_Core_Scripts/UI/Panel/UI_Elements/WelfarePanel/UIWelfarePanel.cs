@@ -32,7 +32,7 @@ namespace QFramework
                 {
                     if (success)
                     {
-                        BaseSingleton<UserDataManager>.instance.WelfareWatchAdsNum--;
+                        UserDataManager.instance.WelfareWatchAdsNum--;
                         FlushPanel();                           
                     }
                 });
@@ -41,17 +41,17 @@ namespace QFramework
 
         void FlushPanel()
         {
-            int watched = 3 - BaseSingleton<UserDataManager>.instance.WelfareWatchAdsNum;
+            int watched = 3 - UserDataManager.instance.WelfareWatchAdsNum;
             for (int i = 0; i < quans.childCount; i++)
             {
                 Transform quan = quans.GetChild(i);
                 quan.GetChild(0).gameObject.SetActiveOptimize(i + 1 <= watched);
             }
 
-            if (BaseSingleton<UserDataManager>.instance.WelfareWatchAdsNum == 0)
+            if (UserDataManager.instance.WelfareWatchAdsNum == 0)
             {
                 CloseSelf();
-                BaseSingleton<UserDataManager>.instance.WelfareCDTime = CDTime;
+                UserDataManager.instance.WelfareCDTime = CDTime;
                 EventMgr.Notify((int)EventEnum.RefreshGameCoinRain);
                 RandomGift();
             }
@@ -80,8 +80,8 @@ namespace QFramework
 
             GiftTemplate config = GiftTemplate.Tem(key);
             Debug.Log("rangeConfig.item_num:"+config.item_num);
-            BaseSingleton<UserDataManager>.instance.Gem += config.item_num;
-            MagicTavernHelper.Track("getDiamond",config.item_num, 4,BaseSingleton<UserDataManager>.instance.Gem,string.Empty);
+            UserDataManager.instance.Gem += config.item_num;
+            MagicTavernHelper.Track("getDiamond",config.item_num, 4,UserDataManager.instance.Gem,string.Empty);
         }
         
         protected override void OnShow()

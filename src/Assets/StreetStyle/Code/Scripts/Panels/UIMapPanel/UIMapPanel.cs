@@ -47,7 +47,7 @@ namespace QFramework
                     o.localScale = Vector3.one;
                 }
 
-                InitChild(o, j + 1, j + 1 <= BaseSingleton<UserDataManager>.instance.CurMissionId);
+                InitChild(o, j + 1, j + 1 <= UserDataManager.instance.CurMissionId);
                 j++;
             }
 		}
@@ -78,13 +78,13 @@ namespace QFramework
             
             lockObj.gameObject.SetActive(!isUnlock);
             child.Find("NameBg").gameObject.SetActive(isUnlock);
-            curObj.gameObject.SetActive(missionId == BaseSingleton<UserDataManager>.instance.CurMissionId);
+            curObj.gameObject.SetActive(missionId == UserDataManager.instance.CurMissionId);
             child.Find("BtnOpen").gameObject.SetActive(!isUnlock);
             child.Find("EarningPower").gameObject.SetActive(isUnlock);
             child.Find("Grade").gameObject.SetActive(false);
             child.Find("GradeOk").gameObject.SetActive(false);
 
-            BaseSingleton<UserDataManager>.instance.MissionClearDatas.ForEach(item =>
+            UserDataManager.instance.MissionClearDatas.ForEach(item =>
             {
                 if (item.id == missionId)
                 {
@@ -98,13 +98,13 @@ namespace QFramework
                         UnitConversion.StringDisplay(item.earningPower));
                 }
             });
-            if (missionId == BaseSingleton<UserDataManager>.instance.CurMissionId)
+            if (missionId == UserDataManager.instance.CurMissionId)
             {
                 child.Find("EarningPower/Num").GetComponent<LocalizationText>().text = string.Format(Localization.Get("1201"),
-                    UnitConversion.StringDisplay(BaseSingleton<CardManager>.instance.GetIncomeSec().ToString("#0.00")));
+                    UnitConversion.StringDisplay(CardManager.instance.GetIncomeSec().ToString("#0.00")));
             }
 
-            var isComplete = missionId == BaseSingleton<UserDataManager>.instance.CurMissionId + 1 && BaseSingleton<CoinManager>.instance.CheckIsMissionComplete();
+            var isComplete = missionId == UserDataManager.instance.CurMissionId + 1 && CoinManager.instance.CheckIsMissionComplete();
             child.Find("BtnOpen").GetComponent<Image>().sprite =
                 isComplete ? UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game, "banner") : UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game, "banner_2");
 
@@ -116,14 +116,14 @@ namespace QFramework
                 if (isComplete)
                 {
                     var clearData     = new MissionClearData();
-                    clearData.id      = BaseSingleton<UserDataManager>.instance.CurMissionId;
-                    clearData.allIncome = BaseSingleton<UserDataManager>.instance.TotalCoin.GetValue();
-                    clearData.allCustomNum = BaseSingleton<UserDataManager>.instance.GoneCustomerCount;
-                    clearData.earningPower = BaseSingleton<CardManager>.instance.GetIncomeSec().ToString("#0.00");
-                    BaseSingleton<UserDataManager>.instance.MissionClearDatas.Add(clearData);
+                    clearData.id      = UserDataManager.instance.CurMissionId;
+                    clearData.allIncome = UserDataManager.instance.TotalCoin.GetValue();
+                    clearData.allCustomNum = UserDataManager.instance.GoneCustomerCount;
+                    clearData.earningPower = CardManager.instance.GetIncomeSec().ToString("#0.00");
+                    UserDataManager.instance.MissionClearDatas.Add(clearData);
                     Debug.Log("打开关卡：" + missionId);
-                    MagicTavernHelper.Track("unlockMap", BaseSingleton<UserDataManager>.instance.CumulativeTime, missionId);
-                    BaseSingleton<UserDataManager>.instance.CurMissionId = missionId;
+                    MagicTavernHelper.Track("unlockMap", UserDataManager.instance.CumulativeTime, missionId);
+                    UserDataManager.instance.CurMissionId = missionId;
                     EventMgr.Notify((int)EventEnum.MissionTaskFinishChange);
                     CloseSelf();
                 }

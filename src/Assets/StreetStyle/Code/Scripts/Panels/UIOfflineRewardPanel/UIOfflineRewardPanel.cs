@@ -35,16 +35,16 @@ namespace QFramework
 
 		protected override void OnOpen(IUIData uiData)
 		{
-			TextMyCoin.text = UnitConversion.StringDisplay(BaseSingleton<UserDataManager>.instance.TotalCoin.GetValue());
+			TextMyCoin.text = UnitConversion.StringDisplay(UserDataManager.instance.TotalCoin.GetValue());
 			
-			BtnGetManager.gameObject.SetActive(!BaseSingleton<UserDataManager>.instance.IsHireManager);
+			BtnGetManager.gameObject.SetActive(!UserDataManager.instance.IsHireManager);
 			TextMaxTime.text = string.Format(Localization.Get("1129"),
-				(int) (BaseSingleton<UserDataManager>.instance.OffLineTimeMins / 60),
-				BaseSingleton<UserDataManager>.instance.OffLineTimeMins % 60f);
-			if (BaseSingleton<UserDataManager>.instance.LastLeaveDate != DateTime.MinValue)
+				(int) (UserDataManager.instance.OffLineTimeMins / 60),
+				UserDataManager.instance.OffLineTimeMins % 60f);
+			if (UserDataManager.instance.LastLeaveDate != DateTime.MinValue)
 			{
-				seconds = Math.Max(0, (int)(DateTime.Now - BaseSingleton<UserDataManager>.instance.LastLeaveDate).TotalSeconds);
-                var maxTime = 60f * BaseSingleton<UserDataManager>.instance.OffLineTimeMins;
+				seconds = Math.Max(0, (int)(DateTime.Now - UserDataManager.instance.LastLeaveDate).TotalSeconds);
+                var maxTime = 60f * UserDataManager.instance.OffLineTimeMins;
                 var maxSeconds = maxTime;
 				if (seconds > maxSeconds)
 				{
@@ -53,8 +53,8 @@ namespace QFramework
 				
 				var span = new TimeSpan(0, 0, seconds);
 				TextOffLineTime.text = string.Format(Localization.Get("1128"), span.Hours, span.Minutes, span.Seconds);
-				m_gotCoin = BaseSingleton<CardManager>.instance.GetOfflineRewardByTime(seconds);
-				m_gotExp = BaseSingleton<CardManager>.instance.GetOfflineExpByTime(seconds);
+				m_gotCoin = CardManager.instance.GetOfflineRewardByTime(seconds);
+				m_gotExp = CardManager.instance.GetOfflineExpByTime(seconds);
 				TextGetCoin.text = UnitConversion.StringDisplay(m_gotCoin.GetValue());
 				MagicTavernHelper.Track("offlineRevenue", 0, seconds);
 				FlushBtn();
@@ -77,15 +77,15 @@ namespace QFramework
             
             BtnGet.onClick.AddListener(() =>
             {
-	            if (BaseSingleton<UserDataManager>.instance.Gem >= 20)
+	            if (UserDataManager.instance.Gem >= 20)
 	            {
 		            CloseAndGetCoin(2);
 		            
 		            OpenSignInPanel();
 		            
-		            BaseSingleton<UserDataManager>.instance.Gem -= 20;
+		            UserDataManager.instance.Gem -= 20;
 		            FlushBtn();
-		            MagicTavernHelper.Track("useDiamond", 20, 3, BaseSingleton<UserDataManager>.instance.CumulativeTime);
+		            MagicTavernHelper.Track("useDiamond", 20, 3, UserDataManager.instance.CumulativeTime);
 	            }
             });
             
@@ -115,7 +115,7 @@ namespace QFramework
 
         void OpenSignInPanel()
         {
-	        if (!BaseSingleton<UserDataManager>.instance.IsToday(BaseSingleton<UserDataManager>.instance.LastSignInDate))
+	        if (!UserDataManager.instance.IsToday(UserDataManager.instance.LastSignInDate))
 	        {
 				if (AbTest.IsDifferentiation()) return;
 
@@ -125,7 +125,7 @@ namespace QFramework
 
         void FlushBtn()
         {
-	        BtnGet.GetComponent<Image>().sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game, BaseSingleton<UserDataManager>.instance.Gem >= 20 ? "button1" : "button3");
+	        BtnGet.GetComponent<Image>().sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game, UserDataManager.instance.Gem >= 20 ? "button1" : "button3");
         }
 
         /// <summary>
@@ -133,8 +133,8 @@ namespace QFramework
         /// </summary>
         void CloseAndGetCoin(int mul = 1)
         {
-	        BaseSingleton<UserDataManager>.instance.AddExp(m_gotExp, false);
-            BaseSingleton<CoinManager>.instance.AddCoin(m_gotCoin * new BigDecimal(mul.ToString()), false);
+	        UserDataManager.instance.AddExp(m_gotExp, false);
+            CoinManager.instance.AddCoin(m_gotCoin * new BigDecimal(mul.ToString()), false);
 
             if (mul == 1) MagicTavernHelper.Track("offlineRevenue", 1, seconds);
             else if (mul == 2) MagicTavernHelper.Track("offlineRevenue", 4, seconds);

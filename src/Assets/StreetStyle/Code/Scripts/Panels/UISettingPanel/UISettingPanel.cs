@@ -114,32 +114,32 @@ namespace QFramework
             BtnCoin.onClick.AddListener(() =>
             {
                 if ( !GameGate.isDebug ) return;
-                BaseSingleton<CoinManager>.instance.AddCoin(new BigDecimal("10000000000000"), false);
+                CoinManager.instance.AddCoin(new BigDecimal("10000000000000"), false);
             });
             
             BtnGem.onClick.AddListener(() =>
             {
                 if ( !GameGate.isDebug ) return;
-                BaseSingleton<UserDataManager>.instance.Gem += 10000;
+                UserDataManager.instance.Gem += 10000;
             });
             
             BtnLevel.onClick.AddListener(() =>
             {
                 if ( !GameGate.isDebug ) return;
-                BaseSingleton<UserDataManager>.instance.AddExp(1000000);
+                UserDataManager.instance.AddExp(1000000);
             });
             
             BtnFullLevel.onClick.AddListener(() =>
             {
                 if ( !GameGate.isDebug ) return;
-                BaseSingleton<UserDataManager>.instance.AddExp(1000000);
-                BaseSingleton<UserDataManager>.instance.Level = 59;
+                UserDataManager.instance.AddExp(1000000);
+                UserDataManager.instance.Level = 59;
             });
             
             BtnClear.onClick.AddListener(() =>
             {
                 if ( !GameGate.isDebug ) return;
-                BaseSingleton<UserDataManager>.instance.ClearData();
+                UserDataManager.instance.ClearData();
             });
             
             BtnPrivacyPolicy.onClick.AddListener(() =>
