@@ -120,7 +120,7 @@ public class TaskManager : BaseSingleton<TaskManager>
                 num = UserDataManager.instance.Condition_qiandao_num;
                 break;
             case "lixian":
-                num = (int)UserDataManager.instance.HireManagerLv;
+                num = UserDataManager.instance.HireManagerLv;
                 break;
             case "lixianFirst":
                 num = UserDataManager.instance.IsHireManager ? 1 : 0;

@@ -25,7 +25,7 @@ public class StringTemplate
         List<StringTemplate> list = new List<StringTemplate>();
         foreach (KeyValuePair<string, StringTemplate> pair in msData)
         {
-            if (((string)pair.Key + ":").StartsWith(from))
+            if ((pair.Key + ":").StartsWith(from))
             {
                 list.Add(pair.Value);
             }

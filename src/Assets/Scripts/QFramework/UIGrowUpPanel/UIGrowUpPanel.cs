@@ -340,11 +340,11 @@ namespace QFramework
 
 			BtnGrow1_lineupNum.gameObject.SetActiveOptimize(true);
 			BtnGrow2_lineupRate.gameObject.SetActiveOptimize(true);
-			BtnGrow3_getCoin.gameObject.SetActiveOptimize(1==1 && UserDataManager.instance.Level 
+			BtnGrow3_getCoin.gameObject.SetActiveOptimize(UserDataManager.instance.Level 
 			                                                       >= GlobalTemplate.Tem("lannes_lock_level").goobal_num);
-			BtnGrow4_customSpeed.gameObject.SetActiveOptimize(1==1 && UserDataManager.instance.Level 
+			BtnGrow4_customSpeed.gameObject.SetActiveOptimize(UserDataManager.instance.Level 
 			                                                       >= GlobalTemplate.Tem("extra_speed_lock_level").goobal_num);
-			BtnGrow5_customEarn.gameObject.SetActiveOptimize(1==1 && UserDataManager.instance.Level 
+			BtnGrow5_customEarn.gameObject.SetActiveOptimize(UserDataManager.instance.Level 
 			                                                      >= GlobalTemplate.Tem("extra_price_lock_level").goobal_num);
             
 			//升级按钮是否显示蓝色

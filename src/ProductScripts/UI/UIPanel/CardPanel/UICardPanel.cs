@@ -57,7 +57,7 @@ namespace QFramework
 
 		private void InitChild(Transform child, string key)
 		{
-			bool isSecret = int.Parse(key) <= 110 && int.Parse(key) >= (101 + 2 * UserDataManager.instance.CurMissionId) ? true : false;
+			bool isSecret = int.Parse(key) <= 110 && int.Parse(key) >= (101 + 2 * UserDataManager.instance.CurMissionId);
 			FluidTemplate fluidTem = FluidTemplate.Tem(key);
 			CardStruct data = CardManager.instance.GetCardById(int.Parse(fluidTem.key));
 

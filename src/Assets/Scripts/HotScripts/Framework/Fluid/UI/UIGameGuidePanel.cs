@@ -44,7 +44,7 @@ namespace QFramework
                 {
                     Arrow.position += new Vector3(0, +0.5f, 0);
                 }
-                Arrow.gameObject.UguiMove(default, Arrow.localPosition + new Vector3(0, 50f, 0), 0.5f, 0, InterpType.Default, false, RepeatType.PingPang);
+                Arrow.gameObject.UguiMove(null, Arrow.localPosition + new Vector3(0, 50f, 0), 0.5f, 0, InterpType.Default, false, RepeatType.PingPang);
             }
             else
             {

@@ -122,7 +122,7 @@ namespace QFramework
                     m_animGo.gameObject.SetActiveOptimize(false);
                     icon.enabled = true;
                     icon.color = Color.white;
-                }, Array.Empty<object>());
+                });
 
             }
         }
@@ -163,7 +163,7 @@ namespace QFramework
                             EventMgr.Notify<bool>((int)EventEnum.NotifyShowGiftAnim, true);
                         }
                         string key = CardManager.instance.GetCustomerCardWithLottery();
-                        string[] keySplitted = key.Split(new char[] { '_' });
+                        string[] keySplitted = key.Split('_');
                         if (keySplitted != null && keySplitted.Length == 2)
                         {
                             int cardKey = int.Parse(keySplitted[0]);
