@@ -175,8 +175,7 @@ namespace QFramework
 
 			BtnAddQuantity.onClick.AddListener(() =>
 			{
-				MissionTemplate tempTem = MissionTemplate.Tem(UserDataManager.instance.CurMissionId);
-				if (!IsLvMax_CarrierNum() && CoinManager.instance.IsEnoughToBuy(UseCoinType.main_carrierNum))
+					if (!IsLvMax_CarrierNum() && CoinManager.instance.IsEnoughToBuy(UseCoinType.main_carrierNum))
 				{
 					EventMgr.Notify((int)EventEnum.OnCarryUp);
 					FlushData();
@@ -732,7 +731,6 @@ namespace QFramework
 
 		void FlushData()
 		{
-			MissionTemplate tempTem = MissionTemplate.Tem(UserDataManager.instance.CurMissionId);
 			TextAddQuantity.text = string.Format(Localization.Get("1104"), UserDataManager.instance.Main_carrierNum_lv);
 			TextIncreaseIncome.text = string.Format(Localization.Get("1104"), UserDataManager.instance.Main_income_lv);
 			TextIncreaseSpeed.text = string.Format(Localization.Get("1104"), UserDataManager.instance.Main_speed_lv);

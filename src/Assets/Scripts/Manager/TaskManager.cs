@@ -140,8 +140,6 @@ public class TaskManager : BaseSingleton<TaskManager>
         return num;
     }
 
-    private static Dictionary<string, int> hh;
-
     public void CheckRed()
     {
         var result = false;

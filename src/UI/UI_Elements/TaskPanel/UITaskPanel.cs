@@ -96,8 +96,7 @@ namespace QFramework
                 }
                 else
                 {
-                    var obj = GameObject.Instantiate(childTemplate);
-                    child = obj.transform;
+                    child = GameObject.Instantiate(childTemplate);
                     child.SetParent(parent);
                     child.localScale = Vector3.one;
                 }

@@ -24,7 +24,6 @@ namespace QFramework
 			mData = uiData as UICardPanelData ?? new UICardPanelData ();
 			m_grayMaterial = new Material (Shader.Find ("Starry/Sprite/Gray"));
 
-			RectTransform content = Content;
 			Transform template = Content.GetChild (0);
 			int index = 0;
 
@@ -33,16 +32,15 @@ namespace QFramework
 				if (int.Parse (item.key) > 100)
 				{//1~100为以前版本的静态图鉴
 					Transform child = null;
-					if (index >= content.childCount)
+					if (index >= Content.childCount)
 					{
-						var o = Instantiate<Transform> (template);
-						child = o.transform;
-						child.SetParent (content);
+						child = Instantiate (template);
+						child.SetParent (Content);
 						child.localScale = Vector3.one;
 					}
 					else
 					{
-						child = content.GetChild (index);
+						child = Content.GetChild (index);
 					}
 					InitChild (child, item.key);
 					index += 1;

@@ -28,27 +28,23 @@ namespace QFramework
 
 		protected override void OnOpen(IUIData uiData)
 		{
-            var contentTrans = Group;
             var item = Group.GetChild(0);
-            int j = 0;
 
             for (int i = 0; i < 3; i++)
             {
                 Transform o;
-                if (j < contentTrans.childCount)
+                if (i < Group.childCount)
                 {
-                    o = contentTrans.GetChild(j);
+                    o = Group.GetChild(i);
                 }
                 else
                 {
-                    GameObject itemGo = GameObject.Instantiate(item).gameObject;
-                    o = itemGo.transform;
-                    o.SetParent(contentTrans);
+                    o = GameObject.Instantiate(item);
+                    o.SetParent(Group);
                     o.localScale = Vector3.one;
                 }
 
-                InitChild(o, j + 1, j + 1 <= UserDataManager.instance.CurMissionId);
-                j++;
+                InitChild(o, i + 1, i + 1 <= UserDataManager.instance.CurMissionId);
             }
 		}
 
@@ -74,7 +70,7 @@ namespace QFramework
                     : string.Empty;
             
             textLv.text = string.Format(Localization.Get("5017"), preName, missionTemplate.level.ToString());
-            limitText.text = UnitConversion.StringDisplay(needCoin.ToString());
+            limitText.text = UnitConversion.StringDisplay(needCoin);
             
             lockObj.gameObject.SetActive(!isUnlock);
             child.Find("NameBg").gameObject.SetActive(isUnlock);

@@ -44,8 +44,7 @@ namespace QFramework
 			if (UserDataManager.instance.LastLeaveDate != DateTime.MinValue)
 			{
 				seconds = Math.Max(0, (int)(DateTime.Now - UserDataManager.instance.LastLeaveDate).TotalSeconds);
-                var maxTime = 60f * UserDataManager.instance.OffLineTimeMins;
-                var maxSeconds = maxTime;
+                var maxSeconds = 60f * UserDataManager.instance.OffLineTimeMins;
 				if (seconds > maxSeconds)
 				{
 					seconds = (int)maxSeconds;
