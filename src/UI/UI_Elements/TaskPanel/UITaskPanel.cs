@@ -158,7 +158,7 @@ namespace QFramework
                     TaskManager.instance.TaskGetReward(key);
                     if (config.reward == 2)
                     {
-                        EventMgr.Notify((int)EventEnum.OpenPanel, 1, 0);
+                        EventMgr.Notify((int)EventEnum.OpenPanel, (int)Panel.RewardsTip, 0);
                         CoinManager.instance.AddCoin(config.value);
                     }
                     else

@@ -59,7 +59,7 @@ namespace QFramework
 
 		private void OnShowMoneyVFX(int moneyType,int moneyNum)
 		{
-			if (moneyType==1)
+			if (moneyType==(int)Panel.RewardsTip)
 			{
 				Fx_money2_1.gameObject.SetActiveOptimize(false);
 				Fx_money2_1.gameObject.SetActiveOptimize(true);	

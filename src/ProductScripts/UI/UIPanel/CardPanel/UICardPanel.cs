@@ -82,7 +82,7 @@ namespace QFramework
 			int level = data == null ? 0 : data.Level;
 			level = Math.Min(fluidTem.level_max, level);
 			desText.gameObject.SetActive(true);
-			desText.text = isSecret ? string.Empty : string.Format(CardManager.instance.GetBuffDes((CardBuff)fluidTem.effect_type), int.Parse(GameCommon.StringToList_comma(fluidTem.effect_value)[level == 0 ? 1 : level]) / (fluidTem.effect_type == 3 || fluidTem.effect_type == 4 ? 1000f : 100));
+			desText.text = isSecret ? string.Empty : string.Format(CardManager.instance.GetBuffDes((CardBuff)fluidTem.effect_type), int.Parse(GameCommon.StringToList_comma(fluidTem.effect_value)[level == 0 ? 1 : level]) / (fluidTem.effect_type == (int)CardBuff.SkillExpTime || fluidTem.effect_type == (int)CardBuff.SkillSpeedTime ? 1000f : 100));
 			nameText.text = Localization.Get(isSecret ? "5015" : fluidTem.name.ToString());
 			if (isSecret && fluidTem.mission_unlock > UserDataManager.instance.CurMissionId)
 			{

@@ -64,7 +64,7 @@ namespace QFramework
             Text lvLabel = go.transform.Find("LevelBg/Level").GetComponent<Text>();
             int cardLv = cardInfo == null ? 0 : cardInfo.Level;
             des.gameObject.SetActive(true);
-            des.text = string.Format(CardManager.instance.GetBuffDes((CardBuff)config.effect_type), int.Parse(GameCommon.StringToList_comma(config.effect_value)[cardLv == 0 ? 1 : cardLv]) / (config.effect_type == 3 || config.effect_type == 4 ? 1000f : 100f));
+            des.text = string.Format(CardManager.instance.GetBuffDes((CardBuff)config.effect_type), int.Parse(GameCommon.StringToList_comma(config.effect_value)[cardLv == 0 ? 1 : cardLv]) / (config.effect_type == (int)CardBuff.SkillExpTime || config.effect_type == (int)CardBuff.SkillSpeedTime ? 1000f : 100f));
             name.text = Localization.Get(config.name.ToString());
             lvLabel.text = cardLv.ToString();
             bool isMaxLv = cardLv >= GameCommon.StringToList_comma(config.chip_levelup_need_num).Count;
