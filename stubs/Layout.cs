@@ -1,4 +1,4 @@
-// Stand-in for QFramework UIKit's panel prefabs: builds a panel's GameObject tree from its plain text layout (`<PanelClass>.layout`, format in GAME.md) and binds its [SerializeField] fields.
+// Stand-in for QFramework UIKit's panel prefabs: builds a panel's GameObject tree from its plain text layout (`<PanelClass>.layout`, format in the README) and binds its [SerializeField] fields.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
